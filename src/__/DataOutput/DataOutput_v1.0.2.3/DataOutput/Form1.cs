@@ -85,7 +85,6 @@ namespace DataOutput
             }
         }
 
-        delegate void SetEnabledCallBack(bool b);
         private void SetEnabled(bool b)
         {
             if (groupBox1.InvokeRequired)
