@@ -136,7 +136,7 @@ namespace DataOutput
                     System.DateTime currentTime = new System.DateTime();
                     currentTime = System.DateTime.Now;
                     string strCurTime = currentTime.ToString("yyMMddHHmmss");
-                    _strFilePCCache = String.Format("{0}\\{1}{2}_OutputPCCacheData", Application.StartupPath, "", strCurTime);
+                    _strFilePCCache = String.Format("{0}{3}{1}{2}_OutputPCCacheData", Application.StartupPath, "", strCurTime, Path.DirectorySeparatorChar);
                     if (!Directory.Exists(_strFilePCCache))
                     {
                         try
@@ -152,7 +152,7 @@ namespace DataOutput
                     }
 
                     SaveFileDialog saveFileDialog = new SaveFileDialog();
-                    saveFileDialog.InitialDirectory = _strFilePCCache + "\\";
+                    saveFileDialog.InitialDirectory = _strFilePCCache + Path.DirectorySeparatorChar;
 
                     string ext_fname = String.Format(".{0}", (0 == byOutputFileType) ? "txt" : "csv");
                     saveFileDialog.Filter = String.Format("{0}|*.{0}", (0 == byOutputFileType) ? "txt" : "csv");
@@ -181,7 +181,7 @@ namespace DataOutput
                         for (int idx = _strwPath.Length - 1; idx > 0; idx--)
                         {
                             Char tmp = _strwPath[idx];
-                            if (tmp.Equals('\\'))
+                            if (tmp.Equals(Path.DirectorySeparatorChar))
                             {
                                 userFilePath = _strwPath.Substring(0, idx);
                                 _strUserFileName = _strwPath.Substring(idx + 1);
@@ -193,9 +193,9 @@ namespace DataOutput
                             try { Directory.Delete(_strFilePCCache, true); }
                             catch (Exception ex) { ex.GetHashCode(); }
 
-                            userFilePath = String.Format("{0}\\{1}{2}_OutputPCCacheData", userFilePath, "", strCurTime);
+                            userFilePath = String.Format("{0}{3}{1}{2}_OutputPCCacheData", userFilePath, "", strCurTime, Path.DirectorySeparatorChar);
                             Directory.CreateDirectory(userFilePath);
-                            _strwPath = userFilePath + "\\" + _strUserFileName;
+                            _strwPath = Path.Combine(userFilePath, _strUserFileName);
                             _strFilePCCache = userFilePath;
 
 
@@ -544,7 +544,7 @@ namespace DataOutput
                         scite = ",";
                         kTotal = 1000000;
                     }
-                    CurDataFltName = _strFilePCCache + "\\" + _strUserFileNae + "_" + k + "." + ext;
+                    CurDataFltName = Path.Combine(_strFilePCCache, _strUserFileNae + "_" + k + "." + ext);
                     k++;
 
                     fs = new FileStream(CurDataFltName, FileMode.OpenOrCreate, FileAccess.ReadWrite);
@@ -599,7 +599,7 @@ namespace DataOutput
                                 fs.Close();
                                 fs.Dispose();
 
-                                CurDataFltName = _strFilePCCache + "\\" + _strUserFileNae + "_" + k + "." + ext;
+                                CurDataFltName = Path.Combine(_strFilePCCache, _strUserFileNae + "_" + k + "." + ext);
                                 k++;
                                 iFileNumber = 0;
                                 fs = new FileStream(CurDataFltName, FileMode.OpenOrCreate, FileAccess.ReadWrite);

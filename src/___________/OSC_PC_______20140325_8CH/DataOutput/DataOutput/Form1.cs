@@ -482,7 +482,7 @@ namespace DataOutput
             ofd.ValidateNames = true;
             ofd.CheckPathExists = true;
             ofd.CheckFileExists = true;
-            ofd.InitialDirectory = Application.StartupPath + "\\";
+            ofd.InitialDirectory = Application.StartupPath + Path.DirectorySeparatorChar;
             ofd.ShowDialog();
             if (ofd == null)
             {

@@ -89,7 +89,7 @@ namespace DataOutput
         private void InitLanguage()
         {
             this.bylanguage = 0;
-            string text = Application.StartupPath + "\\initsettings.txt";
+            string text = Path.Combine(Application.StartupPath, "initsettings.txt");
             if (File.Exists(text))
             {
                 try
@@ -371,7 +371,7 @@ namespace DataOutput
         private int SearchProbesXml(string Probefolder)
         {
             this.m_ProbesFilesInfo.ProbeFileCnt = 0;
-            string text = Application.StartupPath + "\\" + Probefolder;
+            string text = Path.Combine(Application.StartupPath, Probefolder);
             DirectoryInfo directoryInfo = null;
             try
             {

@@ -1,0 +1,59 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DataOutput.Tests
+{
+    public class CurrentProbeTests : IDisposable
+    {
+        private static readonly string[] Channels = { "chA", "chB", "chC", "chD", "ch5", "ch6", "ch7", "ch8" };
+
+        private readonly FormHarness program = new FormHarness();
+
+        public void Dispose()
+        {
+            program.Dispose();
+        }
+
+        private T Control<T>(string name)
+        {
+            return program.Get<T>(name);
+        }
+
+        [Fact]
+        public void AProbeFileIsListedForEveryChannelAndFillsTheChannelItIsChosenIn()
+        {
+            program.WriteFile("Probes/clamp.xml", "<Probe><Unit>mA</Unit><ParameterV_0>-1</ParameterV_0><ParameterU_0>-10</ParameterU_0>"
+                + "<ParameterV_1>1</ParameterV_1><ParameterU_1>10</ParameterU_1></Probe>");
+            program.Start();
+
+            foreach (string channel in Channels)
+            {
+                ComboBox probes = Control<ComboBox>("cobBoxCurrentProbes" + channel);
+                Assert.Equal("clamp.xml", probes.Items[probes.Items.Count - 1]);
+            }
+            ComboBox chA = Control<ComboBox>("cobBoxCurrentProbeschA");
+            Control<CheckBox>("checkBoxCurrentProbeschA").Checked = true;
+            chA.SelectedIndex = chA.Items.Count - 1;
+
+            Assert.Equal("-10.000", Control<TextBox>("txtBoxCurrentProbesMinAchA").Text);
+            Assert.Equal("-1.000", Control<TextBox>("txtBoxCurrentProbesMinVchA").Text);
+            Assert.Equal("10.000", Control<TextBox>("txtBoxCurrentProbesMaxAchA").Text);
+            Assert.Equal("1.000", Control<TextBox>("txtBoxCurrentProbesMaxVchA").Text);
+            Assert.Equal("mA", Control<TextBox>("txtBoxCurrentProbesUnitchA").Text);
+            Assert.Equal("mA", Control<Label>("labCurrentProbesMinAUnitchA").Text);
+            Assert.Equal("mA", Control<Label>("labCurrentProbesMinBUnitchA").Text);
+            Assert.Equal(5.0, (double)program.Call("CurrentProbesFunchA", 0.5), 9);
+        }
+
+        [Fact]
+        public void AProbeFileLackingAnElementIsAnError()
+        {
+            program.WriteFile("Probes/clamp.xml", "<Probe><Unit>mA</Unit><ParameterV_0>-1</ParameterV_0><ParameterU_0>-10</ParameterU_0>"
+                + "<ParameterV_1>1</ParameterV_1></Probe>");
+            program.Start();
+
+            Assert.Equal(0, program.Call("loadXmlProbe", 0));
+        }
+    }
+}
