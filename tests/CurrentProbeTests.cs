@@ -21,6 +21,22 @@ namespace DataOutput.Tests
         }
 
         [Fact]
+        public void WithNoProbeFilesThePresetsKeepTheirUnits()
+        {
+            program.Start();
+
+            foreach (string channel in Channels)
+            {
+                Control<CheckBox>("checkBoxCurrentProbes" + channel).Checked = true;
+                Assert.Equal("A", Control<TextBox>("txtBoxCurrentProbesUnit" + channel).Text);
+                Assert.Equal("A", Control<Label>("labCurrentProbesMinAUnit" + channel).Text);
+                Assert.Equal("A", Control<Label>("labCurrentProbesMinBUnit" + channel).Text);
+            }
+            Control<ComboBox>("cobBoxCurrentProbeschB").SelectedIndex = 4;
+            Assert.Equal("V", Control<TextBox>("txtBoxCurrentProbesUnitchB").Text);
+        }
+
+        [Fact]
         public void AProbeFileIsListedForEveryChannelAndFillsTheChannelItIsChosenIn()
         {
             program.WriteFile("Probes/clamp.xml", "<Probe><Unit>mA</Unit><ParameterV_0>-1</ParameterV_0><ParameterU_0>-10</ParameterU_0>"

@@ -264,16 +264,16 @@ namespace DataOutput
             this.butOutput.Text = DstingsRes.StringMyIQueueMomoryExport;
             this.m_ProbesFilesInfo.ProbeFileCnt = 0;
             this.m_ProbesFilesInfo.probeFile = new FileInfo[50];
+            this.m_ProbesFilesInfo.startItemNum = 100000;
+            this.m_ProbesFilesInfo.startItemNum_A = 100000;
+            this.m_ProbesFilesInfo.startItemNum_C = 100000;
+            this.m_ProbesFilesInfo.startItemNum_D = 100000;
+            this.m_ProbesFilesInfo.startItemNum_5 = 100000;
+            this.m_ProbesFilesInfo.startItemNum_6 = 100000;
+            this.m_ProbesFilesInfo.startItemNum_7 = 100000;
+            this.m_ProbesFilesInfo.startItemNum_8 = 100000;
             if (this.SearchProbesXml("Probes") != 0)
             {
-                this.m_ProbesFilesInfo.startItemNum = 100000;
-                this.m_ProbesFilesInfo.startItemNum_A = 100000;
-                this.m_ProbesFilesInfo.startItemNum_C = 100000;
-                this.m_ProbesFilesInfo.startItemNum_D = 100000;
-                this.m_ProbesFilesInfo.startItemNum_5 = 100000;
-                this.m_ProbesFilesInfo.startItemNum_6 = 100000;
-                this.m_ProbesFilesInfo.startItemNum_7 = 100000;
-                this.m_ProbesFilesInfo.startItemNum_8 = 100000;
                 if (this.m_ProbesFilesInfo.ProbeFileCnt != 0)
                 {
                     this.m_ProbesFilesInfo.startItemNum = this.cobBoxCurrentProbeschB.Items.Count;
