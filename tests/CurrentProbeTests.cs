@@ -37,6 +37,23 @@ namespace DataOutput.Tests
         }
 
         [Fact]
+        public void EmptyMinAndMaxBoxesLeaveTheValuesUnchanged()
+        {
+            program.Start();
+
+            foreach (string channel in Channels)
+            {
+                Control<CheckBox>("checkBoxCurrentProbes" + channel).Checked = true;
+                foreach (string box in new[] { "MinA", "MinV", "MaxA", "MaxV" })
+                {
+                    Control<TextBox>("txtBoxCurrentProbes" + box + channel).Text = "";
+                }
+                program.Click("butCurrentProbes" + channel + "OK_Click");
+                Assert.Equal(2.0, program.Call("CurrentProbesFun" + channel, 2.0));
+            }
+        }
+
+        [Fact]
         public void AProbeFileIsListedForEveryChannelAndFillsTheChannelItIsChosenIn()
         {
             program.WriteFile("Probes/clamp.xml", "<Probe><Unit>mA</Unit><ParameterV_0>-1</ParameterV_0><ParameterU_0>-10</ParameterU_0>"

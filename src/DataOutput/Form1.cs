@@ -301,11 +301,11 @@ namespace DataOutput
             double.TryParse(this.txtBoxCurrentProbesMaxAchA.Text, out maxAch);
             double.TryParse(this.txtBoxCurrentProbesMaxVchA.Text, out maxVch);
             this.g_CurrentRatiochA = (maxAch - minAch) / (maxVch - minVch);
-            this.g_CurrentConstchA = minAch - this.g_CurrentRatiochA * minVch;
             if (double.IsNaN(this.g_CurrentRatiochA))
             {
                 this.g_CurrentRatiochA = 1.0;
             }
+            this.g_CurrentConstchA = minAch - this.g_CurrentRatiochA * minVch;
         }
 
         private void CurrentProbeschARatio()
@@ -319,11 +319,11 @@ namespace DataOutput
             double.TryParse(this.txtBoxCurrentProbesMaxAchA.Text, out maxAch);
             double.TryParse(this.txtBoxCurrentProbesMaxVchA.Text, out maxVch);
             this.g_CurrentRatiochA = (maxAch - minAch) / (maxVch - minVch);
-            this.g_CurrentConstchA = minAch - this.g_CurrentRatiochA * minVch;
             if (double.IsNaN(this.g_CurrentRatiochA))
             {
                 this.g_CurrentRatiochA = 1.0;
             }
+            this.g_CurrentConstchA = minAch - this.g_CurrentRatiochA * minVch;
         }
         #endregion
 
@@ -560,11 +560,11 @@ namespace DataOutput
             double.TryParse(this.txtBoxCurrentProbesMaxAchB.Text, out maxAch);
             double.TryParse(this.txtBoxCurrentProbesMaxVchB.Text, out maxVch);
             this.g_CurrentRatiochB = (maxAch - minAch) / (maxVch - minVch);
-            this.g_CurrentConstchB = minAch - this.g_CurrentRatiochB * minVch;
             if (double.IsNaN(this.g_CurrentRatiochB))
             {
                 this.g_CurrentRatiochB = 1.0;
             }
+            this.g_CurrentConstchB = minAch - this.g_CurrentRatiochB * minVch;
         }
 
         private void CurrentProbeschBRatio()
@@ -578,11 +578,11 @@ namespace DataOutput
             double.TryParse(this.txtBoxCurrentProbesMaxAchB.Text, out maxAch);
             double.TryParse(this.txtBoxCurrentProbesMaxVchB.Text, out maxVch);
             this.g_CurrentRatiochB = (maxAch - minAch) / (maxVch - minVch);
-            this.g_CurrentConstchB = minAch - this.g_CurrentRatiochB * minVch;
             if (double.IsNaN(this.g_CurrentRatiochB))
             {
                 this.g_CurrentRatiochB = 1.0;
             }
+            this.g_CurrentConstchB = minAch - this.g_CurrentRatiochB * minVch;
         }
         #endregion
 
@@ -778,11 +778,11 @@ namespace DataOutput
             double.TryParse(this.txtBoxCurrentProbesMaxAchC.Text, out maxAch);
             double.TryParse(this.txtBoxCurrentProbesMaxVchC.Text, out maxVch);
             this.g_CurrentRatiochC = (maxAch - minAch) / (maxVch - minVch);
-            this.g_CurrentConstchC = minAch - this.g_CurrentRatiochC * minVch;
             if (double.IsNaN(this.g_CurrentRatiochC))
             {
                 this.g_CurrentRatiochC = 1.0;
             }
+            this.g_CurrentConstchC = minAch - this.g_CurrentRatiochC * minVch;
         }
 
         private void CurrentProbeschCRatio()
@@ -796,11 +796,11 @@ namespace DataOutput
             double.TryParse(this.txtBoxCurrentProbesMaxAchC.Text, out maxAch);
             double.TryParse(this.txtBoxCurrentProbesMaxVchC.Text, out maxVch);
             this.g_CurrentRatiochC = (maxAch - minAch) / (maxVch - minVch);
-            this.g_CurrentConstchC = minAch - this.g_CurrentRatiochC * minVch;
             if (double.IsNaN(this.g_CurrentRatiochC))
             {
                 this.g_CurrentRatiochC = 1.0;
             }
+            this.g_CurrentConstchC = minAch - this.g_CurrentRatiochC * minVch;
         }
         #endregion
 

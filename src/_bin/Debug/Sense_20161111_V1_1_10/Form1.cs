@@ -219,10 +219,10 @@ namespace DataOutput
             double.TryParse(txtBoxCurrentProbesMaxVchD.Text, out maxVch);
 
             this.g_CurrentRatiochD = (maxAch - minAch) / (maxVch - minVch);
-            this.g_CurrentConstchD = minAch - (g_CurrentRatiochD * minVch);
 
             if (double.IsNaN(g_CurrentRatiochD))
             { g_CurrentRatiochD = 1; }
+            this.g_CurrentConstchD = minAch - (g_CurrentRatiochD * minVch);
 
         }
 
@@ -239,10 +239,10 @@ namespace DataOutput
             double.TryParse(txtBoxCurrentProbesMaxVchD.Text, out maxVch);
 
             this.g_CurrentRatiochD = (maxAch - minAch) / (maxVch - minVch);
-            this.g_CurrentConstchD = minAch - (g_CurrentRatiochD * minVch);
 
             if (double.IsNaN(g_CurrentRatiochD))
             { g_CurrentRatiochD = 1; }
+            this.g_CurrentConstchD = minAch - (g_CurrentRatiochD * minVch);
 
         }
 
@@ -429,10 +429,10 @@ namespace DataOutput
             double.TryParse(txtBoxCurrentProbesMaxVch5.Text, out maxVch);
 
             this.g_CurrentRatioch5 = (maxAch - minAch) / (maxVch - minVch);
-            this.g_CurrentConstch5 = minAch - (g_CurrentRatioch5 * minVch);
 
             if (double.IsNaN(g_CurrentRatioch5))
             { g_CurrentRatioch5 = 1; }
+            this.g_CurrentConstch5 = minAch - (g_CurrentRatioch5 * minVch);
 
         }
 
@@ -449,10 +449,10 @@ namespace DataOutput
             double.TryParse(txtBoxCurrentProbesMaxVch5.Text, out maxVch);
 
             this.g_CurrentRatioch5 = (maxAch - minAch) / (maxVch - minVch);
-            this.g_CurrentConstch5 = minAch - (g_CurrentRatioch5 * minVch);
 
             if (double.IsNaN(g_CurrentRatioch5))
             { g_CurrentRatioch5 = 1; }
+            this.g_CurrentConstch5 = minAch - (g_CurrentRatioch5 * minVch);
         }
 
 
@@ -674,10 +674,10 @@ namespace DataOutput
             double.TryParse(txtBoxCurrentProbesMaxVch6.Text, out maxVch);
 
             this.g_CurrentRatioch6 = (maxAch - minAch) / (maxVch - minVch);
-            this.g_CurrentConstch6 = minAch - (g_CurrentRatioch6 * minVch);
 
             if (double.IsNaN(g_CurrentRatioch6))
             { g_CurrentRatioch6 = 1; }
+            this.g_CurrentConstch6 = minAch - (g_CurrentRatioch6 * minVch);
 
         }
 
@@ -694,10 +694,10 @@ namespace DataOutput
             double.TryParse(txtBoxCurrentProbesMaxVch6.Text, out maxVch);
 
             this.g_CurrentRatioch6 = (maxAch - minAch) / (maxVch - minVch);
-            this.g_CurrentConstch6 = minAch - (g_CurrentRatioch6 * minVch);
 
             if (double.IsNaN(g_CurrentRatioch6))
             { g_CurrentRatioch6 = 1; }
+            this.g_CurrentConstch6 = minAch - (g_CurrentRatioch6 * minVch);
         }
 
 

@@ -188,11 +188,11 @@ namespace DataOutput
             Double.TryParse(txtBoxCurrentProbesMaxAch7.Text, out A1);
             Double.TryParse(txtBoxCurrentProbesMaxVch7.Text, out V1);
             g_CurrentRatioch7 = (A1 - A0) / (V1 - V0);
-            g_CurrentConstch7 = A0 - g_CurrentRatioch7 * V0;
             if (Double.IsNaN(g_CurrentRatioch7))
             {
                 g_CurrentRatioch7 = 1;
             }
+            g_CurrentConstch7 = A0 - g_CurrentRatioch7 * V0;
         }
 
         void CurrentProbesch7Ratio()
@@ -206,11 +206,11 @@ namespace DataOutput
             Double.TryParse(txtBoxCurrentProbesMaxAch7.Text, out A1);
             Double.TryParse(txtBoxCurrentProbesMaxVch7.Text, out V1);
             g_CurrentRatioch7 = (A1 - A0) / (V1 - V0);
-            g_CurrentConstch7 = A0 - g_CurrentRatioch7 * V0;
             if (Double.IsNaN(g_CurrentRatioch7))
             {
                 g_CurrentRatioch7 = 1;
             }
+            g_CurrentConstch7 = A0 - g_CurrentRatioch7 * V0;
         }
 
         void checkBoxCurrentProbesch8_CheckedChanged(object sender, EventArgs e)
@@ -435,11 +435,11 @@ namespace DataOutput
             Double.TryParse(txtBoxCurrentProbesMaxAch8.Text, out A1);
             Double.TryParse(txtBoxCurrentProbesMaxVch8.Text, out V1);
             g_CurrentRatioch8 = (A1 - A0) / (V1 - V0);
-            g_CurrentConstch8 = A0 - g_CurrentRatioch8 * V0;
             if (Double.IsNaN(g_CurrentRatioch8))
             {
                 g_CurrentRatioch8 = 1;
             }
+            g_CurrentConstch8 = A0 - g_CurrentRatioch8 * V0;
         }
 
         void CurrentProbesch8Ratio()
@@ -453,11 +453,11 @@ namespace DataOutput
             Double.TryParse(txtBoxCurrentProbesMaxAch8.Text, out A1);
             Double.TryParse(txtBoxCurrentProbesMaxVch8.Text, out V1);
             g_CurrentRatioch8 = (A1 - A0) / (V1 - V0);
-            g_CurrentConstch8 = A0 - g_CurrentRatioch8 * V0;
             if (Double.IsNaN(g_CurrentRatioch8))
             {
                 g_CurrentRatioch8 = 1;
             }
+            g_CurrentConstch8 = A0 - g_CurrentRatioch8 * V0;
 
         }
         #endregion
