@@ -88,5 +88,45 @@ namespace DataOutput.Tests
 
             Assert.Equal(0, program.Call("loadXmlProbe", 0));
         }
+
+        private bool Refused(string handler, TextBox box, string text, char key)
+        {
+            box.Text = text;
+            KeyPressEventArgs press = new KeyPressEventArgs(key);
+            program.Call(handler, box, press);
+            return press.Handled;
+        }
+
+        [Fact]
+        public void TheUnitBoxTakesLettersAndTheValueBoxesDigitsAndOnePoint()
+        {
+            program.Start();
+            TextBox unit = Control<TextBox>("txtBoxCurrentProbesUnitchA");
+            TextBox value = Control<TextBox>("txtBoxCurrentProbesMinAchA");
+
+            Assert.False(Refused("txtBoxCurrentProbesUnit_KeyPress", unit, "", 'm'));
+            Assert.False(Refused("txtBoxCurrentProbesUnit_KeyPress", unit, "m", '\b'));
+            Assert.True(Refused("txtBoxCurrentProbesUnit_KeyPress", unit, "", '5'));
+            Assert.True(Refused("txtBoxCurrentProbesUnit_KeyPress", unit, "", '.'));
+            Assert.False(Refused("CurrentProbesCustomize_KeyPress", value, "", '5'));
+            Assert.False(Refused("CurrentProbesCustomize_KeyPress", value, "5", '\b'));
+            Assert.True(Refused("CurrentProbesCustomize_KeyPress", value, "", 'x'));
+            Assert.True(Refused("CurrentProbesCustomize_KeyPress", value, "", '.'));
+            Assert.False(Refused("CurrentProbesCustomize_KeyPress", value, "1", '.'));
+            Assert.True(Refused("CurrentProbesCustomize_KeyPress", value, "1.5", '.'));
+        }
+
+        [Fact]
+        public void TheUnitTypedIsCopiedToTheChannelsLabels()
+        {
+            program.Start();
+            Control<CheckBox>("checkBoxCurrentProbeschA").Checked = true;
+            Control<TextBox>("txtBoxCurrentProbesUnitchA").Text = " mA ";
+            program.Call("txtBoxCurrentProbesUnitchA_KeyUp", null, new KeyEventArgs(Keys.A));
+
+            Assert.Equal("mA", Control<Label>("labCurrentProbesMinAUnitchA").Text);
+            Assert.Equal("mA", Control<Label>("labCurrentProbesMinBUnitchA").Text);
+            Assert.Equal("mA", program.Get<string>("UnitchA"));
+        }
     }
 }

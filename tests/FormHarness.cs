@@ -93,6 +93,7 @@ namespace DataOutput.Tests
             }
             Assert.True(output.Enabled, "the export did not end");
             Assert.Empty(unexpected);
+            answers.Clear();
             return AllFiles().Except(before).ToArray();
         }
 
