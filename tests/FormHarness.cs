@@ -47,12 +47,11 @@ namespace DataOutput.Tests
             watch.Start();
         }
 
-        public string WriteFile(string name, string text)
+        public void WriteFile(string name, string text)
         {
             string path = Path.Combine(Folder, name);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllText(path, text);
-            return path;
         }
 
         public T Get<T>(string field)
