@@ -15,11 +15,6 @@ namespace DataOutput.Tests
             program.Dispose();
         }
 
-        private T Control<T>(string name)
-        {
-            return program.Get<T>(name);
-        }
-
         [Fact]
         public void WithNoProbeFilesThePresetsKeepTheirUnits()
         {
@@ -27,13 +22,13 @@ namespace DataOutput.Tests
 
             foreach (string channel in Channels)
             {
-                Control<CheckBox>("checkBoxCurrentProbes" + channel).Checked = true;
-                Assert.Equal("A", Control<TextBox>("txtBoxCurrentProbesUnit" + channel).Text);
-                Assert.Equal("A", Control<Label>("labCurrentProbesMinAUnit" + channel).Text);
-                Assert.Equal("A", Control<Label>("labCurrentProbesMinBUnit" + channel).Text);
+                program.Get<CheckBox>("checkBoxCurrentProbes" + channel).Checked = true;
+                Assert.Equal("A", program.Get<TextBox>("txtBoxCurrentProbesUnit" + channel).Text);
+                Assert.Equal("A", program.Get<Label>("labCurrentProbesMinAUnit" + channel).Text);
+                Assert.Equal("A", program.Get<Label>("labCurrentProbesMinBUnit" + channel).Text);
             }
-            Control<ComboBox>("cobBoxCurrentProbeschB").SelectedIndex = 4;
-            Assert.Equal("V", Control<TextBox>("txtBoxCurrentProbesUnitchB").Text);
+            program.Get<ComboBox>("cobBoxCurrentProbeschB").SelectedIndex = 4;
+            Assert.Equal("V", program.Get<TextBox>("txtBoxCurrentProbesUnitchB").Text);
         }
 
         [Fact]
@@ -43,10 +38,10 @@ namespace DataOutput.Tests
 
             foreach (string channel in Channels)
             {
-                Control<CheckBox>("checkBoxCurrentProbes" + channel).Checked = true;
+                program.Get<CheckBox>("checkBoxCurrentProbes" + channel).Checked = true;
                 foreach (string box in new[] { "MinA", "MinV", "MaxA", "MaxV" })
                 {
-                    Control<TextBox>("txtBoxCurrentProbes" + box + channel).Text = "";
+                    program.Get<TextBox>("txtBoxCurrentProbes" + box + channel).Text = "";
                 }
                 program.Click("butCurrentProbes" + channel + "OK_Click");
                 Assert.Equal(2.0, program.Call("CurrentProbesFun" + channel, 2.0));
@@ -62,20 +57,20 @@ namespace DataOutput.Tests
 
             foreach (string channel in Channels)
             {
-                ComboBox probes = Control<ComboBox>("cobBoxCurrentProbes" + channel);
+                ComboBox probes = program.Get<ComboBox>("cobBoxCurrentProbes" + channel);
                 Assert.Equal("clamp.xml", probes.Items[probes.Items.Count - 1]);
             }
-            ComboBox chA = Control<ComboBox>("cobBoxCurrentProbeschA");
-            Control<CheckBox>("checkBoxCurrentProbeschA").Checked = true;
+            ComboBox chA = program.Get<ComboBox>("cobBoxCurrentProbeschA");
+            program.Get<CheckBox>("checkBoxCurrentProbeschA").Checked = true;
             chA.SelectedIndex = chA.Items.Count - 1;
 
-            Assert.Equal("-10.000", Control<TextBox>("txtBoxCurrentProbesMinAchA").Text);
-            Assert.Equal("-1.000", Control<TextBox>("txtBoxCurrentProbesMinVchA").Text);
-            Assert.Equal("10.000", Control<TextBox>("txtBoxCurrentProbesMaxAchA").Text);
-            Assert.Equal("1.000", Control<TextBox>("txtBoxCurrentProbesMaxVchA").Text);
-            Assert.Equal("mA", Control<TextBox>("txtBoxCurrentProbesUnitchA").Text);
-            Assert.Equal("mA", Control<Label>("labCurrentProbesMinAUnitchA").Text);
-            Assert.Equal("mA", Control<Label>("labCurrentProbesMinBUnitchA").Text);
+            Assert.Equal("-10.000", program.Get<TextBox>("txtBoxCurrentProbesMinAchA").Text);
+            Assert.Equal("-1.000", program.Get<TextBox>("txtBoxCurrentProbesMinVchA").Text);
+            Assert.Equal("10.000", program.Get<TextBox>("txtBoxCurrentProbesMaxAchA").Text);
+            Assert.Equal("1.000", program.Get<TextBox>("txtBoxCurrentProbesMaxVchA").Text);
+            Assert.Equal("mA", program.Get<TextBox>("txtBoxCurrentProbesUnitchA").Text);
+            Assert.Equal("mA", program.Get<Label>("labCurrentProbesMinAUnitchA").Text);
+            Assert.Equal("mA", program.Get<Label>("labCurrentProbesMinBUnitchA").Text);
             Assert.Equal(5.0, (double)program.Call("CurrentProbesFunchA", 0.5), 9);
         }
 
@@ -101,8 +96,8 @@ namespace DataOutput.Tests
         public void TheUnitBoxTakesLettersAndTheValueBoxesDigitsAndOnePoint()
         {
             program.Start();
-            TextBox unit = Control<TextBox>("txtBoxCurrentProbesUnitchA");
-            TextBox value = Control<TextBox>("txtBoxCurrentProbesMinAchA");
+            TextBox unit = program.Get<TextBox>("txtBoxCurrentProbesUnitchA");
+            TextBox value = program.Get<TextBox>("txtBoxCurrentProbesMinAchA");
 
             Assert.False(Refused("txtBoxCurrentProbesUnit_KeyPress", unit, "", 'm'));
             Assert.False(Refused("txtBoxCurrentProbesUnit_KeyPress", unit, "m", '\b'));
@@ -120,12 +115,12 @@ namespace DataOutput.Tests
         public void TheUnitTypedIsCopiedToTheChannelsLabels()
         {
             program.Start();
-            Control<CheckBox>("checkBoxCurrentProbeschA").Checked = true;
-            Control<TextBox>("txtBoxCurrentProbesUnitchA").Text = " mA ";
+            program.Get<CheckBox>("checkBoxCurrentProbeschA").Checked = true;
+            program.Get<TextBox>("txtBoxCurrentProbesUnitchA").Text = " mA ";
             program.Call("txtBoxCurrentProbesUnitchA_KeyUp", null, new KeyEventArgs(Keys.A));
 
-            Assert.Equal("mA", Control<Label>("labCurrentProbesMinAUnitchA").Text);
-            Assert.Equal("mA", Control<Label>("labCurrentProbesMinBUnitchA").Text);
+            Assert.Equal("mA", program.Get<Label>("labCurrentProbesMinAUnitchA").Text);
+            Assert.Equal("mA", program.Get<Label>("labCurrentProbesMinBUnitchA").Text);
             Assert.Equal("mA", program.Get<string>("UnitchA"));
         }
     }
