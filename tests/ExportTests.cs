@@ -72,6 +72,8 @@ namespace DataOutput.Tests
         {
             program.Start();
             Assert.Empty(program.Export("export"));
+            program.Click("butRecordBrowse_Click");
+            Assert.Empty(program.Export("export"));
 
             PCCache.Write(Path.Combine(program.Folder, "scope._PCCache"), 1, 1, CacheScope.Volts(1.0, 1, 2));
             program.Browse(Path.Combine(program.Folder, "scope._PCCache"));

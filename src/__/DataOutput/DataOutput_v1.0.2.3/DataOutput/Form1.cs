@@ -125,7 +125,7 @@ namespace DataOutput
             //控制进度条
             ProgressBarrw(0);
 
-            if (0 == byOutputType)
+            if (OUTPUT_FILE_TYPE_PCCACHE != byOutputType)
                 return;
 
             SetEnabled(false);
