@@ -57,8 +57,8 @@ namespace DataOutput.Tests
             program.Browse(cache);
             string file = Assert.Single(program.Export(keepDefaultFolder ? "export" : Path.Combine(folder, "export")));
 
-            string stamp = Path.GetFileName(file).Replace("_1.txt", "");
-            Assert.Equal(Path.Combine(folder, stamp + "_OutputPCCacheData", stamp + "_1.txt"), file);
+            string stamp = Path.GetFileName(Path.GetDirectoryName(file)).Replace("_OutputPCCacheData", "");
+            Assert.Equal(Path.Combine(folder, stamp + "_OutputPCCacheData", "export_1.txt"), file);
             Assert.Single(Directory.GetDirectories(program.Folder, "*_OutputPCCacheData", SearchOption.AllDirectories));
             string[] lines = File.ReadAllLines(file);
             Assert.Equal("SCDS200", lines[0]);

@@ -544,7 +544,7 @@ namespace DataOutput
                         scite = ",";
                         kTotal = 1000000;
                     }
-                    CurDataFltName = Path.Combine(_strFilePCCache, _strUserFileNae + "_" + k + "." + ext);
+                    CurDataFltName = Path.Combine(_strFilePCCache, Path.GetFileNameWithoutExtension(_strUserFileName) + "_" + k + "." + ext);
                     k++;
 
                     fs = new FileStream(CurDataFltName, FileMode.OpenOrCreate, FileAccess.ReadWrite);
@@ -599,7 +599,7 @@ namespace DataOutput
                                 fs.Close();
                                 fs.Dispose();
 
-                                CurDataFltName = Path.Combine(_strFilePCCache, _strUserFileNae + "_" + k + "." + ext);
+                                CurDataFltName = Path.Combine(_strFilePCCache, Path.GetFileNameWithoutExtension(_strUserFileName) + "_" + k + "." + ext);
                                 k++;
                                 iFileNumber = 0;
                                 fs = new FileStream(CurDataFltName, FileMode.OpenOrCreate, FileAccess.ReadWrite);
