@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -94,6 +96,32 @@ namespace DataOutput.Tests
             Assert.Equal(new[] { "", "chA,chB", "1.000V,2.000V" }, File.ReadAllLines(csv));
             Assert.EndsWith("_1.txt", txt);
             Assert.Equal(new[] { "", "chA chB", "1.000V 2.000V" }, File.ReadAllLines(txt));
+        }
+
+        [Fact]
+        public void UnderACommaDecimalCultureProbeValuesKeepTheirPointsAndTheCsvItsColumns()
+        {
+            program.WriteFile("Probes/clamp.xml", "<Probe><Unit>mA</Unit><ParameterV_0>0</ParameterV_0><ParameterU_0>0</ParameterU_0>"
+                + "<ParameterV_1>0.5</ParameterV_1><ParameterU_1>1000</ParameterU_1></Probe>");
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Load(1, CacheScope.Volts(1.0, 1, 2));
+                ComboBox chA = program.Get<ComboBox>("cobBoxCurrentProbeschA");
+                program.Get<CheckBox>("checkBoxCurrentProbeschA").Checked = true;
+                chA.SelectedIndex = chA.Items.Count - 1;                             // 1000 mA at 0.5 V
+                program.Get<CheckBox>("checkBoxCurrentProbeschB").Checked = true;
+                program.Get<ComboBox>("cobBoxCurrentProbeschB").SelectedIndex = 7;  // 30.00 A at 1.000 V
+                program.Get<RadioButton>("rButCsv").Checked = true;
+
+                Assert.Equal("2000.000mA,60.000A", ExportLines()[2]);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                CultureInfo.DefaultThreadCurrentCulture = null;
+            }
         }
 
         [Theory]

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -36,25 +37,25 @@ namespace DataOutput
                 xmlNode = xmlDoc.SelectSingleNode("//ParameterV_0");
                 if (xmlNode == null)
                     return 0;
-                m_ProbesFilesInfo.ParameterV_0 = Convert.ToDouble((xmlNode.InnerText).Trim());
+                m_ProbesFilesInfo.ParameterV_0 = Convert.ToDouble((xmlNode.InnerText).Trim(), CultureInfo.InvariantCulture);
 
                 //ParameterU_0
                 xmlNode = xmlDoc.SelectSingleNode("//ParameterU_0");
                 if (xmlNode == null)
                     return 0;
-                m_ProbesFilesInfo.ParameterU_0 = Convert.ToDouble((xmlNode.InnerText).Trim());
+                m_ProbesFilesInfo.ParameterU_0 = Convert.ToDouble((xmlNode.InnerText).Trim(), CultureInfo.InvariantCulture);
 
                 //ParameterV_1
                 xmlNode = xmlDoc.SelectSingleNode("//ParameterV_1");
                 if (xmlNode == null) 
                     return 0;
-                m_ProbesFilesInfo.ParameterV_1 = Convert.ToDouble((xmlNode.InnerText).Trim());
+                m_ProbesFilesInfo.ParameterV_1 = Convert.ToDouble((xmlNode.InnerText).Trim(), CultureInfo.InvariantCulture);
 
                 //ParameterU_1
                 xmlNode = xmlDoc.SelectSingleNode("//ParameterU_1");
                 if (xmlNode == null)
                     return 0;
-                m_ProbesFilesInfo.ParameterU_1 = Convert.ToDouble((xmlNode.InnerText).Trim());
+                m_ProbesFilesInfo.ParameterU_1 = Convert.ToDouble((xmlNode.InnerText).Trim(), CultureInfo.InvariantCulture);
             }
             catch(Exception ex)
             {
@@ -200,11 +201,11 @@ namespace DataOutput
                             }
                             else
                             {
-                                this.txtBoxCurrentProbesMinAchA.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-                                this.txtBoxCurrentProbesMinVchA.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3");
+                                this.txtBoxCurrentProbesMinAchA.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+                                this.txtBoxCurrentProbesMinVchA.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
 
-                                this.txtBoxCurrentProbesMaxAchA.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-                                this.txtBoxCurrentProbesMaxVchA.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+                                this.txtBoxCurrentProbesMaxAchA.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+                                this.txtBoxCurrentProbesMaxVchA.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
 
                                 CurrentProbeschARatio();
                             }
@@ -296,10 +297,10 @@ namespace DataOutput
             double minVch = 0.0;
             double maxAch = 0.0;
             double maxVch = 0.0;
-            double.TryParse(this.txtBoxCurrentProbesMinAchA.Text, out minAch);
-            double.TryParse(this.txtBoxCurrentProbesMinVchA.Text, out minVch);
-            double.TryParse(this.txtBoxCurrentProbesMaxAchA.Text, out maxAch);
-            double.TryParse(this.txtBoxCurrentProbesMaxVchA.Text, out maxVch);
+            double.TryParse(this.txtBoxCurrentProbesMinAchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minAch);
+            double.TryParse(this.txtBoxCurrentProbesMinVchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minVch);
+            double.TryParse(this.txtBoxCurrentProbesMaxAchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
+            double.TryParse(this.txtBoxCurrentProbesMaxVchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
             this.g_CurrentRatiochA = (maxAch - minAch) / (maxVch - minVch);
             if (double.IsNaN(this.g_CurrentRatiochA))
             {
@@ -314,10 +315,10 @@ namespace DataOutput
             double minVch = 0.0;
             double maxAch = 0.0;
             double maxVch = 0.0;
-            double.TryParse(this.txtBoxCurrentProbesMinAchA.Text, out minAch);
-            double.TryParse(this.txtBoxCurrentProbesMinVchA.Text, out minVch);
-            double.TryParse(this.txtBoxCurrentProbesMaxAchA.Text, out maxAch);
-            double.TryParse(this.txtBoxCurrentProbesMaxVchA.Text, out maxVch);
+            double.TryParse(this.txtBoxCurrentProbesMinAchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minAch);
+            double.TryParse(this.txtBoxCurrentProbesMinVchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minVch);
+            double.TryParse(this.txtBoxCurrentProbesMaxAchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
+            double.TryParse(this.txtBoxCurrentProbesMaxVchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
             this.g_CurrentRatiochA = (maxAch - minAch) / (maxVch - minVch);
             if (double.IsNaN(this.g_CurrentRatiochA))
             {
@@ -493,11 +494,11 @@ namespace DataOutput
                             }
                             else
                             {
-                                this.txtBoxCurrentProbesMinAchB.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-                                this.txtBoxCurrentProbesMinVchB.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3");
+                                this.txtBoxCurrentProbesMinAchB.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+                                this.txtBoxCurrentProbesMinVchB.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
 
-                                this.txtBoxCurrentProbesMaxAchB.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-                                this.txtBoxCurrentProbesMaxVchB.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+                                this.txtBoxCurrentProbesMaxAchB.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+                                this.txtBoxCurrentProbesMaxVchB.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
 
                                 CurrentProbeschBRatio();
                             }
@@ -555,10 +556,10 @@ namespace DataOutput
             double minVch = 0.0;
             double maxAch = 0.0;
             double maxVch = 0.0;
-            double.TryParse(this.txtBoxCurrentProbesMinAchB.Text, out minAch);
-            double.TryParse(this.txtBoxCurrentProbesMinVchB.Text, out minVch);
-            double.TryParse(this.txtBoxCurrentProbesMaxAchB.Text, out maxAch);
-            double.TryParse(this.txtBoxCurrentProbesMaxVchB.Text, out maxVch);
+            double.TryParse(this.txtBoxCurrentProbesMinAchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minAch);
+            double.TryParse(this.txtBoxCurrentProbesMinVchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minVch);
+            double.TryParse(this.txtBoxCurrentProbesMaxAchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
+            double.TryParse(this.txtBoxCurrentProbesMaxVchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
             this.g_CurrentRatiochB = (maxAch - minAch) / (maxVch - minVch);
             if (double.IsNaN(this.g_CurrentRatiochB))
             {
@@ -573,10 +574,10 @@ namespace DataOutput
             double minVch = 0.0;
             double maxAch = 0.0;
             double maxVch = 0.0;
-            double.TryParse(this.txtBoxCurrentProbesMinAchB.Text, out minAch);
-            double.TryParse(this.txtBoxCurrentProbesMinVchB.Text, out minVch);
-            double.TryParse(this.txtBoxCurrentProbesMaxAchB.Text, out maxAch);
-            double.TryParse(this.txtBoxCurrentProbesMaxVchB.Text, out maxVch);
+            double.TryParse(this.txtBoxCurrentProbesMinAchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minAch);
+            double.TryParse(this.txtBoxCurrentProbesMinVchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minVch);
+            double.TryParse(this.txtBoxCurrentProbesMaxAchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
+            double.TryParse(this.txtBoxCurrentProbesMaxVchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
             this.g_CurrentRatiochB = (maxAch - minAch) / (maxVch - minVch);
             if (double.IsNaN(this.g_CurrentRatiochB))
             {
@@ -716,11 +717,11 @@ namespace DataOutput
                             }
                             else
                             {
-                                this.txtBoxCurrentProbesMinAchC.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-                                this.txtBoxCurrentProbesMinVchC.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3");
+                                this.txtBoxCurrentProbesMinAchC.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+                                this.txtBoxCurrentProbesMinVchC.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
 
-                                this.txtBoxCurrentProbesMaxAchC.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-                                this.txtBoxCurrentProbesMaxVchC.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+                                this.txtBoxCurrentProbesMaxAchC.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+                                this.txtBoxCurrentProbesMaxVchC.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
 
                                 CurrentProbeschCRatio();
                             }
@@ -773,10 +774,10 @@ namespace DataOutput
             double minVch = 0.0;
             double maxAch = 0.0;
             double maxVch = 0.0;
-            double.TryParse(this.txtBoxCurrentProbesMinAchC.Text, out minAch);
-            double.TryParse(this.txtBoxCurrentProbesMinVchC.Text, out minVch);
-            double.TryParse(this.txtBoxCurrentProbesMaxAchC.Text, out maxAch);
-            double.TryParse(this.txtBoxCurrentProbesMaxVchC.Text, out maxVch);
+            double.TryParse(this.txtBoxCurrentProbesMinAchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minAch);
+            double.TryParse(this.txtBoxCurrentProbesMinVchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minVch);
+            double.TryParse(this.txtBoxCurrentProbesMaxAchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
+            double.TryParse(this.txtBoxCurrentProbesMaxVchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
             this.g_CurrentRatiochC = (maxAch - minAch) / (maxVch - minVch);
             if (double.IsNaN(this.g_CurrentRatiochC))
             {
@@ -791,10 +792,10 @@ namespace DataOutput
             double minVch = 0.0;
             double maxAch = 0.0;
             double maxVch = 0.0;
-            double.TryParse(this.txtBoxCurrentProbesMinAchC.Text, out minAch);
-            double.TryParse(this.txtBoxCurrentProbesMinVchC.Text, out minVch);
-            double.TryParse(this.txtBoxCurrentProbesMaxAchC.Text, out maxAch);
-            double.TryParse(this.txtBoxCurrentProbesMaxVchC.Text, out maxVch);
+            double.TryParse(this.txtBoxCurrentProbesMinAchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minAch);
+            double.TryParse(this.txtBoxCurrentProbesMinVchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minVch);
+            double.TryParse(this.txtBoxCurrentProbesMaxAchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
+            double.TryParse(this.txtBoxCurrentProbesMaxVchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
             this.g_CurrentRatiochC = (maxAch - minAch) / (maxVch - minVch);
             if (double.IsNaN(this.g_CurrentRatiochC))
             {

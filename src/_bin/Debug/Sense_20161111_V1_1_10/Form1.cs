@@ -5,6 +5,7 @@ namespace DataOutput
     using System.Drawing;
     using System.Drawing.Imaging;
     using System.Drawing.Drawing2D;
+    using System.Globalization;
     using System.IO.Ports;
 
     public partial class Form1 : Form
@@ -153,10 +154,10 @@ namespace DataOutput
                                 }
                                 else
                                 {
-                                    this.txtBoxCurrentProbesMinAchD.Text = this.m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-                                    this.txtBoxCurrentProbesMinVchD.Text = this.m_ProbesFilesInfo.ParameterV_0.ToString("N3");
-                                    this.txtBoxCurrentProbesMaxAchD.Text = this.m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-                                    this.txtBoxCurrentProbesMaxVchD.Text = this.m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+                                    this.txtBoxCurrentProbesMinAchD.Text = this.m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+                                    this.txtBoxCurrentProbesMinVchD.Text = this.m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
+                                    this.txtBoxCurrentProbesMaxAchD.Text = this.m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+                                    this.txtBoxCurrentProbesMaxVchD.Text = this.m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
                                     this.CurrentProbeschDRatio();
                                 }
                             }
@@ -213,10 +214,10 @@ namespace DataOutput
             double maxAch = 0;
             double maxVch = 0;
 
-            double.TryParse(txtBoxCurrentProbesMinAchD.Text, out minAch);
-            double.TryParse(txtBoxCurrentProbesMinVchD.Text, out minVch);
-            double.TryParse(txtBoxCurrentProbesMaxAchD.Text, out maxAch);
-            double.TryParse(txtBoxCurrentProbesMaxVchD.Text, out maxVch);
+            double.TryParse(txtBoxCurrentProbesMinAchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minAch);
+            double.TryParse(txtBoxCurrentProbesMinVchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minVch);
+            double.TryParse(txtBoxCurrentProbesMaxAchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
+            double.TryParse(txtBoxCurrentProbesMaxVchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
 
             this.g_CurrentRatiochD = (maxAch - minAch) / (maxVch - minVch);
 
@@ -233,10 +234,10 @@ namespace DataOutput
             double maxAch = 0;
             double maxVch = 0;
 
-            double.TryParse(txtBoxCurrentProbesMinAchD.Text, out minAch);
-            double.TryParse(txtBoxCurrentProbesMinVchD.Text, out minVch);
-            double.TryParse(txtBoxCurrentProbesMaxAchD.Text, out maxAch);
-            double.TryParse(txtBoxCurrentProbesMaxVchD.Text, out maxVch);
+            double.TryParse(txtBoxCurrentProbesMinAchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minAch);
+            double.TryParse(txtBoxCurrentProbesMinVchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minVch);
+            double.TryParse(txtBoxCurrentProbesMaxAchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
+            double.TryParse(txtBoxCurrentProbesMaxVchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
 
             this.g_CurrentRatiochD = (maxAch - minAch) / (maxVch - minVch);
 
@@ -367,10 +368,10 @@ namespace DataOutput
                                 }
                                 else
                                 {
-                                    this.txtBoxCurrentProbesMinAch5.Text = this.m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-                                    this.txtBoxCurrentProbesMinVch5.Text = this.m_ProbesFilesInfo.ParameterV_0.ToString("N3");
-                                    this.txtBoxCurrentProbesMaxAch5.Text = this.m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-                                    this.txtBoxCurrentProbesMaxVch5.Text = this.m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+                                    this.txtBoxCurrentProbesMinAch5.Text = this.m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+                                    this.txtBoxCurrentProbesMinVch5.Text = this.m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
+                                    this.txtBoxCurrentProbesMaxAch5.Text = this.m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+                                    this.txtBoxCurrentProbesMaxVch5.Text = this.m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
                                     this.CurrentProbesch5Ratio();
                                 }
                             }
@@ -423,10 +424,10 @@ namespace DataOutput
             double maxAch = 0;
             double maxVch = 0;
 
-            double.TryParse(txtBoxCurrentProbesMinAch5.Text, out minAch);
-            double.TryParse(txtBoxCurrentProbesMinVch5.Text, out minVch);
-            double.TryParse(txtBoxCurrentProbesMaxAch5.Text, out maxAch);
-            double.TryParse(txtBoxCurrentProbesMaxVch5.Text, out maxVch);
+            double.TryParse(txtBoxCurrentProbesMinAch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minAch);
+            double.TryParse(txtBoxCurrentProbesMinVch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minVch);
+            double.TryParse(txtBoxCurrentProbesMaxAch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
+            double.TryParse(txtBoxCurrentProbesMaxVch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
 
             this.g_CurrentRatioch5 = (maxAch - minAch) / (maxVch - minVch);
 
@@ -443,10 +444,10 @@ namespace DataOutput
             double maxAch = 0;
             double maxVch = 0;
 
-            double.TryParse(txtBoxCurrentProbesMinAch5.Text, out minAch);
-            double.TryParse(txtBoxCurrentProbesMinVch5.Text, out minVch);
-            double.TryParse(txtBoxCurrentProbesMaxAch5.Text, out maxAch);
-            double.TryParse(txtBoxCurrentProbesMaxVch5.Text, out maxVch);
+            double.TryParse(txtBoxCurrentProbesMinAch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minAch);
+            double.TryParse(txtBoxCurrentProbesMinVch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minVch);
+            double.TryParse(txtBoxCurrentProbesMaxAch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
+            double.TryParse(txtBoxCurrentProbesMaxVch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
 
             this.g_CurrentRatioch5 = (maxAch - minAch) / (maxVch - minVch);
 
@@ -608,10 +609,10 @@ namespace DataOutput
                                 }
                                 else
                                 {
-                                    this.txtBoxCurrentProbesMinAch6.Text = this.m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-                                    this.txtBoxCurrentProbesMinVch6.Text = this.m_ProbesFilesInfo.ParameterV_0.ToString("N3");
-                                    this.txtBoxCurrentProbesMaxAch6.Text = this.m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-                                    this.txtBoxCurrentProbesMaxVch6.Text = this.m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+                                    this.txtBoxCurrentProbesMinAch6.Text = this.m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+                                    this.txtBoxCurrentProbesMinVch6.Text = this.m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
+                                    this.txtBoxCurrentProbesMaxAch6.Text = this.m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+                                    this.txtBoxCurrentProbesMaxVch6.Text = this.m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
                                     this.CurrentProbesch6Ratio();
                                 }
                             }
@@ -668,10 +669,10 @@ namespace DataOutput
             double maxAch = 0;
             double maxVch = 0;
 
-            double.TryParse(txtBoxCurrentProbesMinAch6.Text, out minAch);
-            double.TryParse(txtBoxCurrentProbesMinVch6.Text, out minVch);
-            double.TryParse(txtBoxCurrentProbesMaxAch6.Text, out maxAch);
-            double.TryParse(txtBoxCurrentProbesMaxVch6.Text, out maxVch);
+            double.TryParse(txtBoxCurrentProbesMinAch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minAch);
+            double.TryParse(txtBoxCurrentProbesMinVch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minVch);
+            double.TryParse(txtBoxCurrentProbesMaxAch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
+            double.TryParse(txtBoxCurrentProbesMaxVch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
 
             this.g_CurrentRatioch6 = (maxAch - minAch) / (maxVch - minVch);
 
@@ -688,10 +689,10 @@ namespace DataOutput
             double maxAch = 0;
             double maxVch = 0;
 
-            double.TryParse(txtBoxCurrentProbesMinAch6.Text, out minAch);
-            double.TryParse(txtBoxCurrentProbesMinVch6.Text, out minVch);
-            double.TryParse(txtBoxCurrentProbesMaxAch6.Text, out maxAch);
-            double.TryParse(txtBoxCurrentProbesMaxVch6.Text, out maxVch);
+            double.TryParse(txtBoxCurrentProbesMinAch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minAch);
+            double.TryParse(txtBoxCurrentProbesMinVch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minVch);
+            double.TryParse(txtBoxCurrentProbesMaxAch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
+            double.TryParse(txtBoxCurrentProbesMaxVch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
 
             this.g_CurrentRatioch6 = (maxAch - minAch) / (maxVch - minVch);
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
@@ -526,6 +527,7 @@ namespace DataOutput
                 string CurDataFltName = "";
                 string ext = "txt";
                 string scite = " ";
+                IFormatProvider numberFormat = CultureInfo.CurrentCulture;
                 double valTemp;
 
                 valTemp = 0.0;
@@ -542,6 +544,7 @@ namespace DataOutput
                     { 
                         ext = "csv";
                         scite = ",";
+                        numberFormat = CultureInfo.InvariantCulture;
                         kTotal = 1000000;
                     }
                     CurDataFltName = Path.Combine(_strFilePCCache, Path.GetFileNameWithoutExtension(_strUserFileName) + "_" + k + "." + ext);
@@ -616,7 +619,7 @@ namespace DataOutput
                             yVal1 = (lstBytes[2 * j + 1] - dVbias2D) * realValB; //yyy_OscB
                             if (m_IsCurrentProbeschB) yVal1 = CurrentProbesFunchB(yVal1);
 
-                            CurDataFltName = String.Format("{0:0.000}{1}{4}{2:0.000}{3}", valTemp, UnitchA, yVal1, UnitchB, scite);
+                            CurDataFltName = String.Format(numberFormat, "{0:0.000}{1}{4}{2:0.000}{3}", valTemp, UnitchA, yVal1, UnitchB, scite);
 
                             if (g_OSCCascade)
                             {
@@ -628,7 +631,7 @@ namespace DataOutput
                                     yVal2 = (lstBytes_2nd[2 * j + 1] - dVbias2Di) * realValD; //yyy_OscD
                                     if (m_IsCurrentProbeschD) yVal2 = CurrentProbesFunchD(yVal2);
 
-                                    CurDataFltName += String.Format("{4}{0:0.000}{1}{4}{2:0.000}{3}", valTemp, UnitchC, yVal2, UnitchD, scite);
+                                    CurDataFltName += String.Format(numberFormat, "{4}{0:0.000}{1}{4}{2:0.000}{3}", valTemp, UnitchC, yVal2, UnitchD, scite);
                                 }
 
                                 if (g_3rdOSC_On)
@@ -639,7 +642,7 @@ namespace DataOutput
                                     yVal2 = (lstBytes_3rd[2 * j + 1] - dVbias25D) * realVal6; //yyy_Osc6
                                     if (m_IsCurrentProbesch6) yVal2 = CurrentProbesFunch6(yVal2);
 
-                                    CurDataFltName += String.Format("{4}{0:0.000}{1}{4}{2:0.000}{3}", valTemp, Unitch5, yVal2, Unitch6, scite);
+                                    CurDataFltName += String.Format(numberFormat, "{4}{0:0.000}{1}{4}{2:0.000}{3}", valTemp, Unitch5, yVal2, Unitch6, scite);
                                 }
 
                                 if (g_4thOSC_On)
@@ -650,7 +653,7 @@ namespace DataOutput
                                     yVal2 = (lstBytes_4th[2 * j + 1] - dVbias278) * realVal8; //yyy_Osc8
                                     if (m_IsCurrentProbesch8) yVal2 = CurrentProbesFunch8(yVal2);
 
-                                    CurDataFltName += String.Format("{4}{0:0.000}{1}{4}{2:0.000}{3}", valTemp, Unitch7, yVal2, Unitch8, scite);
+                                    CurDataFltName += String.Format(numberFormat, "{4}{0:0.000}{1}{4}{2:0.000}{3}", valTemp, Unitch7, yVal2, Unitch8, scite);
                                 }
                             }
 

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using System.IO;
 using System.IO.Ports;
 using System.Drawing;
+using System.Globalization;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Collections.Generic;
@@ -128,10 +129,10 @@ namespace DataOutput
                             }
                             else
                             {
-                                txtBoxCurrentProbesMinAch7.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-                                txtBoxCurrentProbesMinVch7.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3");
-                                txtBoxCurrentProbesMaxAch7.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-                                txtBoxCurrentProbesMaxVch7.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+                                txtBoxCurrentProbesMinAch7.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+                                txtBoxCurrentProbesMinVch7.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
+                                txtBoxCurrentProbesMaxAch7.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+                                txtBoxCurrentProbesMaxVch7.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
                                 CurrentProbesch7Ratio();
                             }
                         }
@@ -183,10 +184,10 @@ namespace DataOutput
             double V0 = 0;
             double A1 = 0;
             double V1 = 0;
-            Double.TryParse(txtBoxCurrentProbesMinAch7.Text, out A0);
-            Double.TryParse(txtBoxCurrentProbesMinVch7.Text, out V0);
-            Double.TryParse(txtBoxCurrentProbesMaxAch7.Text, out A1);
-            Double.TryParse(txtBoxCurrentProbesMaxVch7.Text, out V1);
+            Double.TryParse(txtBoxCurrentProbesMinAch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out A0);
+            Double.TryParse(txtBoxCurrentProbesMinVch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out V0);
+            Double.TryParse(txtBoxCurrentProbesMaxAch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out A1);
+            Double.TryParse(txtBoxCurrentProbesMaxVch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out V1);
             g_CurrentRatioch7 = (A1 - A0) / (V1 - V0);
             if (Double.IsNaN(g_CurrentRatioch7))
             {
@@ -201,10 +202,10 @@ namespace DataOutput
             double V0 = 0;
             double A1 = 0;
             double V1 = 0;
-            Double.TryParse(txtBoxCurrentProbesMinAch7.Text, out A0);
-            Double.TryParse(txtBoxCurrentProbesMinVch7.Text, out V0);
-            Double.TryParse(txtBoxCurrentProbesMaxAch7.Text, out A1);
-            Double.TryParse(txtBoxCurrentProbesMaxVch7.Text, out V1);
+            Double.TryParse(txtBoxCurrentProbesMinAch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out A0);
+            Double.TryParse(txtBoxCurrentProbesMinVch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out V0);
+            Double.TryParse(txtBoxCurrentProbesMaxAch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out A1);
+            Double.TryParse(txtBoxCurrentProbesMaxVch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out V1);
             g_CurrentRatioch7 = (A1 - A0) / (V1 - V0);
             if (Double.IsNaN(g_CurrentRatioch7))
             {
@@ -370,10 +371,10 @@ namespace DataOutput
                             }
                             else
                             {
-                                txtBoxCurrentProbesMinAch8.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-                                txtBoxCurrentProbesMinVch8.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3");
-                                txtBoxCurrentProbesMaxAch8.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-                                txtBoxCurrentProbesMaxVch8.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+                                txtBoxCurrentProbesMinAch8.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+                                txtBoxCurrentProbesMinVch8.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
+                                txtBoxCurrentProbesMaxAch8.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+                                txtBoxCurrentProbesMaxVch8.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
                                 CurrentProbesch8Ratio();
                             }
                         }
@@ -430,10 +431,10 @@ namespace DataOutput
             double V0 = 0;
             double A1 = 0;
             double V1 = 0;
-            Double.TryParse(txtBoxCurrentProbesMinAch8.Text, out A0);
-            Double.TryParse(txtBoxCurrentProbesMinVch8.Text, out V0);
-            Double.TryParse(txtBoxCurrentProbesMaxAch8.Text, out A1);
-            Double.TryParse(txtBoxCurrentProbesMaxVch8.Text, out V1);
+            Double.TryParse(txtBoxCurrentProbesMinAch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out A0);
+            Double.TryParse(txtBoxCurrentProbesMinVch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out V0);
+            Double.TryParse(txtBoxCurrentProbesMaxAch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out A1);
+            Double.TryParse(txtBoxCurrentProbesMaxVch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out V1);
             g_CurrentRatioch8 = (A1 - A0) / (V1 - V0);
             if (Double.IsNaN(g_CurrentRatioch8))
             {
@@ -448,10 +449,10 @@ namespace DataOutput
             double V0 = 0;
             double A1 = 0;
             double V1 = 0;
-            Double.TryParse(txtBoxCurrentProbesMinAch8.Text, out A0);
-            Double.TryParse(txtBoxCurrentProbesMinVch8.Text, out V0);
-            Double.TryParse(txtBoxCurrentProbesMaxAch8.Text, out A1);
-            Double.TryParse(txtBoxCurrentProbesMaxVch8.Text, out V1);
+            Double.TryParse(txtBoxCurrentProbesMinAch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out A0);
+            Double.TryParse(txtBoxCurrentProbesMinVch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out V0);
+            Double.TryParse(txtBoxCurrentProbesMaxAch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out A1);
+            Double.TryParse(txtBoxCurrentProbesMaxVch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out V1);
             g_CurrentRatioch8 = (A1 - A0) / (V1 - V0);
             if (Double.IsNaN(g_CurrentRatioch8))
             {
