@@ -189,6 +189,7 @@ namespace DataOutput
                                 break;
                             }
                         }
+                        _strUserFileNae = Path.GetFileNameWithoutExtension(_strUserFileName);
                         if (!_strFilePCCache.Equals(userFilePath))
                         {
                             try { Directory.Delete(_strFilePCCache, true); }
@@ -547,7 +548,7 @@ namespace DataOutput
                         numberFormat = CultureInfo.InvariantCulture;
                         kTotal = 1000000;
                     }
-                    CurDataFltName = Path.Combine(_strFilePCCache, Path.GetFileNameWithoutExtension(_strUserFileName) + "_" + k + "." + ext);
+                    CurDataFltName = Path.Combine(_strFilePCCache, _strUserFileNae + "_" + k + "." + ext);
                     k++;
 
                     fs = new FileStream(CurDataFltName, FileMode.OpenOrCreate, FileAccess.ReadWrite);
@@ -602,7 +603,7 @@ namespace DataOutput
                                 fs.Close();
                                 fs.Dispose();
 
-                                CurDataFltName = Path.Combine(_strFilePCCache, Path.GetFileNameWithoutExtension(_strUserFileName) + "_" + k + "." + ext);
+                                CurDataFltName = Path.Combine(_strFilePCCache, _strUserFileNae + "_" + k + "." + ext);
                                 k++;
                                 iFileNumber = 0;
                                 fs = new FileStream(CurDataFltName, FileMode.OpenOrCreate, FileAccess.ReadWrite);
