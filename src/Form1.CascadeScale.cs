@@ -6,13 +6,11 @@ namespace DataOutput
 	{
 		private void GetConfigInfoParams_2nd(ref double scale1, ref double cur1, ref double vbz1, ref double scale2, ref double cur2, ref double vbz2)
 		{
-			byte b = byOscModel;
-			switch (b)
+			switch (byOscModel)
 			{
 			case 1:
 				{
-					byte kobVoltageSelect = g_IQueueMomoryFrameInfo_2nd.KnobVoltageSelect;
-					switch (kobVoltageSelect)
+					switch (g_IQueueMomoryFrameInfo_2nd.KnobVoltageSelect)
 					{
 					case 0:
 					case 1:
@@ -46,8 +44,7 @@ namespace DataOutput
 						vbz1 = g_IQueueMomoryVbias_2nd.VbiasZero020mv;
 						break;
 					}
-					byte kobVoltageSelect2 = g_IQueueMomoryFrameInfo_2nd.KnobVoltageSelect2;
-					switch (kobVoltageSelect2)
+					switch (g_IQueueMomoryFrameInfo_2nd.KnobVoltageSelect2)
 					{
 					case 0:
 					case 1:
@@ -85,11 +82,10 @@ namespace DataOutput
 				}
 			case 2:
 				{
-					byte kobVoltageSelect3 = g_IQueueMomoryFrameInfo_2nd.KnobVoltageSelect;
-					switch (kobVoltageSelect3)
+					switch (g_IQueueMomoryFrameInfo_2nd.KnobVoltageSelect)
 					{
 					case 0:
-						if (g_IQueueMomoryFrameInfo_2nd.nDescriptor >= 20713)
+						if (g_IQueueMomoryFrameInfo_2nd.nDescriptor >= AB_CHANGE_20v)
 						{
 							cur1 = g_IQueueMomoryVbias_2nd.Vscale_2v_ch0;
 							scale1 = 20.0;
@@ -133,11 +129,10 @@ namespace DataOutput
 						vbz1 = g_IQueueMomoryVbias_2nd.VbiasZero020mv;
 						break;
 					}
-					byte kobVoltageSelect4 = g_IQueueMomoryFrameInfo_2nd.KnobVoltageSelect2;
-					switch (kobVoltageSelect4)
+					switch (g_IQueueMomoryFrameInfo_2nd.KnobVoltageSelect2)
 					{
 					case 0:
-						if (g_IQueueMomoryFrameInfo_2nd.nDescriptor >= 20713)
+						if (g_IQueueMomoryFrameInfo_2nd.nDescriptor >= AB_CHANGE_20v)
 						{
 							cur2 = g_IQueueMomoryVbias_2nd.Vscale_2v_ch1;
 							scale2 = 20.0;
@@ -188,13 +183,11 @@ namespace DataOutput
 
 		private void GetConfigInfoParams_3rd(ref double scale1, ref double cur1, ref double vbz1, ref double scale2, ref double cur2, ref double vbz2)
 		{
-			byte b = byOscModel;
-			switch (b)
+			switch (byOscModel)
 			{
 			case 1:
 				{
-					byte kobVoltageSelect = g_IQueueMomoryFrameInfo_3rd.KnobVoltageSelect;
-					switch (kobVoltageSelect)
+					switch (g_IQueueMomoryFrameInfo_3rd.KnobVoltageSelect)
 					{
 					case 0:
 					case 1:
@@ -228,8 +221,7 @@ namespace DataOutput
 						vbz1 = g_IQueueMomoryVbias_3rd.VbiasZero020mv;
 						break;
 					}
-					byte kobVoltageSelect2 = g_IQueueMomoryFrameInfo_3rd.KnobVoltageSelect2;
-					switch (kobVoltageSelect2)
+					switch (g_IQueueMomoryFrameInfo_3rd.KnobVoltageSelect2)
 					{
 					case 0:
 					case 1:
@@ -267,11 +259,10 @@ namespace DataOutput
 				}
 			case 2:
 				{
-					byte kobVoltageSelect3 = g_IQueueMomoryFrameInfo_3rd.KnobVoltageSelect;
-					switch (kobVoltageSelect3)
+					switch (g_IQueueMomoryFrameInfo_3rd.KnobVoltageSelect)
 					{
 					case 0:
-						if (g_IQueueMomoryFrameInfo_3rd.nDescriptor >= 20713)
+						if (g_IQueueMomoryFrameInfo_3rd.nDescriptor >= AB_CHANGE_20v)
 						{
 							cur1 = g_IQueueMomoryVbias_3rd.Vscale_2v_ch0;
 							scale1 = 20.0;
@@ -315,11 +306,10 @@ namespace DataOutput
 						vbz1 = g_IQueueMomoryVbias_3rd.VbiasZero020mv;
 						break;
 					}
-					byte kobVoltageSelect4 = g_IQueueMomoryFrameInfo_3rd.KnobVoltageSelect2;
-					switch (kobVoltageSelect4)
+					switch (g_IQueueMomoryFrameInfo_3rd.KnobVoltageSelect2)
 					{
 					case 0:
-						if (g_IQueueMomoryFrameInfo_3rd.nDescriptor >= 20713)
+						if (g_IQueueMomoryFrameInfo_3rd.nDescriptor >= AB_CHANGE_20v)
 						{
 							cur2 = g_IQueueMomoryVbias_3rd.Vscale_2v_ch1;
 							scale2 = 20.0;
@@ -370,13 +360,11 @@ namespace DataOutput
 
 		private void GetConfigInfoParams_4th(ref double scale1, ref double cur1, ref double vbz1, ref double scale2, ref double cur2, ref double vbz2)
 		{
-			byte b = byOscModel;
-			switch (b)
+			switch (byOscModel)
 			{
 			case 1:
 				{
-					byte kobVoltageSelect = g_IQueueMomoryFrameInfo_4th.KnobVoltageSelect;
-					switch (kobVoltageSelect)
+					switch (g_IQueueMomoryFrameInfo_4th.KnobVoltageSelect)
 					{
 					case 0:
 					case 1:
@@ -410,8 +398,7 @@ namespace DataOutput
 						vbz1 = g_IQueueMomoryVbias_4th.VbiasZero020mv;
 						break;
 					}
-					byte kobVoltageSelect2 = g_IQueueMomoryFrameInfo_4th.KnobVoltageSelect2;
-					switch (kobVoltageSelect2)
+					switch (g_IQueueMomoryFrameInfo_4th.KnobVoltageSelect2)
 					{
 					case 0:
 					case 1:
@@ -449,11 +436,10 @@ namespace DataOutput
 				}
 			case 2:
 				{
-					byte kobVoltageSelect3 = g_IQueueMomoryFrameInfo_4th.KnobVoltageSelect;
-					switch (kobVoltageSelect3)
+					switch (g_IQueueMomoryFrameInfo_4th.KnobVoltageSelect)
 					{
 					case 0:
-						if (g_IQueueMomoryFrameInfo_4th.nDescriptor >= 20713)
+						if (g_IQueueMomoryFrameInfo_4th.nDescriptor >= AB_CHANGE_20v)
 						{
 							cur1 = g_IQueueMomoryVbias_4th.Vscale_2v_ch0;
 							scale1 = 20.0;
@@ -497,11 +483,10 @@ namespace DataOutput
 						vbz1 = g_IQueueMomoryVbias_4th.VbiasZero020mv;
 						break;
 					}
-					byte kobVoltageSelect4 = g_IQueueMomoryFrameInfo_4th.KnobVoltageSelect2;
-					switch (kobVoltageSelect4)
+					switch (g_IQueueMomoryFrameInfo_4th.KnobVoltageSelect2)
 					{
 					case 0:
-						if (g_IQueueMomoryFrameInfo_4th.nDescriptor >= 20713)
+						if (g_IQueueMomoryFrameInfo_4th.nDescriptor >= AB_CHANGE_20v)
 						{
 							cur2 = g_IQueueMomoryVbias_4th.Vscale_2v_ch1;
 							scale2 = 20.0;
