@@ -167,7 +167,7 @@ namespace DataOutput
 
         double CurrentProbesFunch7(double val)
         {
-            return (double)(g_CurrentRatioch7 * val + g_CurrentConstch7);
+            return g_CurrentRatioch7 * val + g_CurrentConstch7;
         }
 
         void txtBoxCurrentProbesUnitch7_KeyUp(object sender, KeyEventArgs e)
@@ -414,7 +414,7 @@ namespace DataOutput
 
         double CurrentProbesFunch8(double val)
         {
-            return (double)(g_CurrentRatioch8 * val + g_CurrentConstch8);
+            return g_CurrentRatioch8 * val + g_CurrentConstch8;
         }
 
         void txtBoxCurrentProbesUnitch8_KeyUp(object sender, KeyEventArgs e)
@@ -642,7 +642,7 @@ namespace DataOutput
                 for (int j = 0; j < nCh1Num; j++)
                 {
                     List<byte> oneData = new List<byte>();
-                    for (int k = 0; k < (long)tmpIQueueMomoryFrameInfo.dataShot; k++)
+                    for (int k = 0; k < tmpIQueueMomoryFrameInfo.dataShot; k++)
                     {
                         oneData.Add(reader.ReadByte());
                     }
@@ -745,27 +745,22 @@ namespace DataOutput
                 g_IQueueMomory_2nd.Clear();
                 g_IQueueMomory_3rd.Clear();
                 g_IQueueMomory_4th.Clear();
-                List<byte> oneData1st = allWfsData[0];
                 for (int j = 0; j < allWfsData.Count; j++)
                 {
-                    oneData1st = allWfsData[j];
-                    g_IQueueMomory.Add(oneData1st);
+                    g_IQueueMomory.Add(allWfsData[j]);
                     if (bReadEnd && g_OSCCascade)
                     {
                         if (g_2ndOSC_On)
                         {
-                            oneData1st = allWfsData_2nd[j];
-                            g_IQueueMomory_2nd.Add(oneData1st);
+                            g_IQueueMomory_2nd.Add(allWfsData_2nd[j]);
                         }
                         if (g_3rdOSC_On)
                         {
-                            oneData1st = allWfsData_3rd[j];
-                            g_IQueueMomory_3rd.Add(oneData1st);
+                            g_IQueueMomory_3rd.Add(allWfsData_3rd[j]);
                         }
                         if (g_4thOSC_On)
                         {
-                            oneData1st = allWfsData_4th[j];
-                            g_IQueueMomory_4th.Add(oneData1st);
+                            g_IQueueMomory_4th.Add(allWfsData_4th[j]);
                         }
                     }
                 }
@@ -787,7 +782,7 @@ namespace DataOutput
 
                 //Set path
                 txtBoxPCCachePath.Text = ofd.FileName;
-                byOutputType = 1;
+                byOutputType = OUTPUT_FILE_TYPE_PCCACHE;
             }
             catch (Exception ex)
             {
