@@ -157,8 +157,8 @@ namespace DataOutput
 
                     string ext_fname = String.Format(".{0}", (0 == byOutputFileType) ? "txt" : "csv");
                     saveFileDialog.Filter = String.Format("{0}|*.{0}", (0 == byOutputFileType) ? "txt" : "csv");
-                    _strUserFileNae = System.DateTime.Now.ToString("yyMMddHHmmss");
-                    saveFileDialog.FileName = _strUserFileNae;            
+                    _strUserFileBaseName = System.DateTime.Now.ToString("yyMMddHHmmss");
+                    saveFileDialog.FileName = _strUserFileBaseName;            
 
                     //数据被写入到以下路径
                     if (saveFileDialog.ShowDialog() != DialogResult.OK)
@@ -189,7 +189,7 @@ namespace DataOutput
                                 break;
                             }
                         }
-                        _strUserFileNae = Path.GetFileNameWithoutExtension(_strUserFileName);
+                        _strUserFileBaseName = Path.GetFileNameWithoutExtension(_strUserFileName);
                         if (!_strFilePCCache.Equals(userFilePath))
                         {
                             try { Directory.Delete(_strFilePCCache, true); }
@@ -270,9 +270,9 @@ namespace DataOutput
             double dYscale7 = 10;
             double dYscale8 = 10;
             double dVbias17 = 1.25;
-            double dVbias178 = 1.25;
+            double dVbias17D = 1.25;
             double dVbias27 = 128;
-            double dVbias278 = 128;
+            double dVbias27D = 128;
 
             double yVal1, yVal2;
             switch (byOscModel)
@@ -493,7 +493,7 @@ namespace DataOutput
                 {
                     GetConfigInfoParams_4th(
                         ref dYscale7, ref dVbias17, ref dVbias27,
-                        ref dYscale8, ref dVbias178, ref dVbias278);
+                        ref dYscale8, ref dVbias17D, ref dVbias27D);
                 }
             }
             #endregion
@@ -510,7 +510,7 @@ namespace DataOutput
             realVal5 = dYscale5 * dVbias15 * 1 * 1 / 255;
             realVal6 = dYscale6 * dVbias15D * 1 * 1 / 255;
             realVal7 = dYscale7 * dVbias17 * 1 * 1 / 255;
-            realVal8 = dYscale8 * dVbias178 * 1 * 1 / 255;
+            realVal8 = dYscale8 * dVbias17D * 1 * 1 / 255;
 
             int i, j, k, h;
             k = 1;
@@ -527,7 +527,7 @@ namespace DataOutput
                 #region 当前文件
                 string CurDataFltName = "";
                 string ext = "txt";
-                string scite = " ";
+                string separator = " ";
                 IFormatProvider numberFormat = CultureInfo.CurrentCulture;
                 double valTemp;
 
@@ -539,31 +539,31 @@ namespace DataOutput
                     if (0 == byOutputFileType)
                     {
                         ext = "txt";
-                        scite = " ";
+                        separator = " ";
                     }
                     else if (1 == byOutputFileType)
                     { 
                         ext = "csv";
-                        scite = ",";
+                        separator = ",";
                         numberFormat = CultureInfo.InvariantCulture;
                         kTotal = 1000000;
                     }
-                    CurDataFltName = Path.Combine(_strFilePCCache, _strUserFileNae + "_" + k + "." + ext);
+                    CurDataFltName = Path.Combine(_strFilePCCache, _strUserFileBaseName + "_" + k + "." + ext);
                     k++;
 
                     fs = new FileStream(CurDataFltName, FileMode.OpenOrCreate, FileAccess.ReadWrite);
                     wr = new StreamWriter(fs);
                     wr.WriteLine(m_model);
 
-                    CurDataFltName = "chA" + scite + "chB";
+                    CurDataFltName = "chA" + separator + "chB";
                     if (g_OSCCascade)
                     {
                         if (g_2ndOSC_On)
-                            CurDataFltName += scite + "chC" + scite + "chD";
+                            CurDataFltName += separator + "chC" + separator + "chD";
                         if (g_3rdOSC_On)
-                            CurDataFltName += scite + "ch5" + scite + "ch6";
+                            CurDataFltName += separator + "ch5" + separator + "ch6";
                         if (g_4thOSC_On)
-                            CurDataFltName += scite + "ch7" + scite + "ch8";
+                            CurDataFltName += separator + "ch7" + separator + "ch8";
                     }
                     wr.WriteLine(CurDataFltName);
                 }
@@ -603,7 +603,7 @@ namespace DataOutput
                                 fs.Close();
                                 fs.Dispose();
 
-                                CurDataFltName = Path.Combine(_strFilePCCache, _strUserFileNae + "_" + k + "." + ext);
+                                CurDataFltName = Path.Combine(_strFilePCCache, _strUserFileBaseName + "_" + k + "." + ext);
                                 k++;
                                 iFileNumber = 0;
                                 fs = new FileStream(CurDataFltName, FileMode.OpenOrCreate, FileAccess.ReadWrite);
@@ -620,7 +620,7 @@ namespace DataOutput
                             yVal1 = (lstBytes[2 * j + 1] - dVbias2D) * realValB; //yyy_OscB
                             if (m_IsCurrentProbeschB) yVal1 = CurrentProbesFunchB(yVal1);
 
-                            CurDataFltName = String.Format(numberFormat, "{0:0.000}{1}{4}{2:0.000}{3}", valTemp, UnitchA, yVal1, UnitchB, scite);
+                            CurDataFltName = String.Format(numberFormat, "{0:0.000}{1}{4}{2:0.000}{3}", valTemp, UnitchA, yVal1, UnitchB, separator);
 
                             if (g_OSCCascade)
                             {
@@ -632,7 +632,7 @@ namespace DataOutput
                                     yVal2 = (lstBytes_2nd[2 * j + 1] - dVbias2Di) * realValD; //yyy_OscD
                                     if (m_IsCurrentProbeschD) yVal2 = CurrentProbesFunchD(yVal2);
 
-                                    CurDataFltName += String.Format(numberFormat, "{4}{0:0.000}{1}{4}{2:0.000}{3}", valTemp, UnitchC, yVal2, UnitchD, scite);
+                                    CurDataFltName += String.Format(numberFormat, "{4}{0:0.000}{1}{4}{2:0.000}{3}", valTemp, UnitchC, yVal2, UnitchD, separator);
                                 }
 
                                 if (g_3rdOSC_On)
@@ -643,7 +643,7 @@ namespace DataOutput
                                     yVal2 = (lstBytes_3rd[2 * j + 1] - dVbias25D) * realVal6; //yyy_Osc6
                                     if (m_IsCurrentProbesch6) yVal2 = CurrentProbesFunch6(yVal2);
 
-                                    CurDataFltName += String.Format(numberFormat, "{4}{0:0.000}{1}{4}{2:0.000}{3}", valTemp, Unitch5, yVal2, Unitch6, scite);
+                                    CurDataFltName += String.Format(numberFormat, "{4}{0:0.000}{1}{4}{2:0.000}{3}", valTemp, Unitch5, yVal2, Unitch6, separator);
                                 }
 
                                 if (g_4thOSC_On)
@@ -651,10 +651,10 @@ namespace DataOutput
                                     valTemp = (lstBytes_4th[2 * j] - dVbias27) * realVal7; //yyy_Osc7
                                     if (m_IsCurrentProbesch7) valTemp = CurrentProbesFunch7(valTemp);
 
-                                    yVal2 = (lstBytes_4th[2 * j + 1] - dVbias278) * realVal8; //yyy_Osc8
+                                    yVal2 = (lstBytes_4th[2 * j + 1] - dVbias27D) * realVal8; //yyy_Osc8
                                     if (m_IsCurrentProbesch8) yVal2 = CurrentProbesFunch8(yVal2);
 
-                                    CurDataFltName += String.Format(numberFormat, "{4}{0:0.000}{1}{4}{2:0.000}{3}", valTemp, Unitch7, yVal2, Unitch8, scite);
+                                    CurDataFltName += String.Format(numberFormat, "{4}{0:0.000}{1}{4}{2:0.000}{3}", valTemp, Unitch7, yVal2, Unitch8, separator);
                                 }
                             }
 

@@ -139,8 +139,8 @@ namespace DataOutput
                         break;
                 }
                 string unit = "A";
-                int j = selectIdx - m_ProbesFilesInfo.startItemNum_7;
-                if (j >= 0)
+                int itemIndex = selectIdx - m_ProbesFilesInfo.startItemNum_7;
+                if (itemIndex >= 0)
                 {
                     unit = m_ProbesFilesInfo.Unit;
                 }
@@ -386,8 +386,8 @@ namespace DataOutput
                     unit = "V";
                 }
 
-                int j = selectIdx - m_ProbesFilesInfo.startItemNum_8;
-                if (j >= 0)
+                int itemIndex = selectIdx - m_ProbesFilesInfo.startItemNum_8;
+                if (itemIndex >= 0)
                 {
                     unit = m_ProbesFilesInfo.Unit;
                 }

@@ -76,7 +76,7 @@ namespace DataOutput
         private MyIQueueMomoryVbias g_IQueueMomoryVbias_4th = new MyIQueueMomoryVbias();
         private MyIQueueMomoryParamFrameInfo g_IQueueMomoryFrameInfo_4th = new MyIQueueMomoryParamFrameInfo();
         private string _strFilePCCache = "";
-        private string _strUserFileNae = "";
+        private string _strUserFileBaseName = "";
         private string _strUserFileName = "";
         private string _strwPath = "";
 
@@ -89,22 +89,22 @@ namespace DataOutput
         private void InitLanguage()
         {
             this.bylanguage = 0;
-            string text = Path.Combine(Application.StartupPath, "initsettings.txt");
-            if (File.Exists(text))
+            string settingsPath = Path.Combine(Application.StartupPath, "initsettings.txt");
+            if (File.Exists(settingsPath))
             {
                 try
                 {
-                    StreamReader streamReader = File.OpenText(text);
-                    string text2 = streamReader.ReadLine();
-                    if (text2 != null)
+                    StreamReader streamReader = File.OpenText(settingsPath);
+                    string firstLine = streamReader.ReadLine();
+                    if (firstLine != null)
                     {
-                        string[] array = File.ReadAllLines(text);
-                        if (array.Length >= 3)
+                        string[] lines = File.ReadAllLines(settingsPath);
+                        if (lines.Length >= 3)
                         {
-                            string text3 = array[1].Trim();
-                            this.m_model = text3;
-                            text3 = array[2].Trim().ToLower();
-                            if (text3.Equals("english") || string.IsNullOrEmpty(text3))
+                            string setting = lines[1].Trim();
+                            this.m_model = setting;
+                            setting = lines[2].Trim().ToLower();
+                            if (setting.Equals("english") || string.IsNullOrEmpty(setting))
                             {
                                 this.bylanguage = 1;
                             }
@@ -130,10 +130,10 @@ namespace DataOutput
             try
             {
                 Thread thread = new Thread(new ParameterizedThreadStart(this.InfoMessage));
-                string[] array = new string[2];
-                array[0] = s1;
-                array[1] = s2;
-                thread.Start(array);
+                string[] message = new string[2];
+                message[0] = s1;
+                message[1] = s2;
+                thread.Start(message);
             }
             catch (Exception ex)
             {
@@ -145,8 +145,8 @@ namespace DataOutput
         {
             try
             {
-                string[] array = (string[])o;
-                MessageBox.Show(array[0], array[1], MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
+                string[] message = (string[])o;
+                MessageBox.Show(message[0], message[1], MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
             }
             catch (Exception ex)
             {
@@ -162,8 +162,7 @@ namespace DataOutput
                 string[] commandLineArgs = Environment.GetCommandLineArgs();
                 if (commandLineArgs.Length >= 2)
                 {
-                    string text = commandLineArgs[1].Trim().ToLower();
-                    switch (text)
+                    switch (commandLineArgs[1].Trim().ToLower())
                     {
                         case "1":
                             this.byOscModel = 1;
@@ -371,11 +370,11 @@ namespace DataOutput
         private int SearchProbesXml(string Probefolder)
         {
             this.m_ProbesFilesInfo.ProbeFileCnt = 0;
-            string text = Path.Combine(Application.StartupPath, Probefolder);
+            string folderPath = Path.Combine(Application.StartupPath, Probefolder);
             DirectoryInfo directoryInfo = null;
             try
             {
-                directoryInfo = new DirectoryInfo(text);
+                directoryInfo = new DirectoryInfo(folderPath);
                 if (directoryInfo == null)
                 {
                     return 0;
