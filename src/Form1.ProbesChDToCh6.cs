@@ -10,10 +10,7 @@ namespace DataOutput
 
     public partial class Form1 : Form
     {
-        #region Current probe stuff modification for 6 channels
-
-        // =====================================
-        // Start current probe (currentProbeschD) stuff modification for 6 channels - currentProbeschD
+        #region CHANNEL D, 5, 6
 
         private void currentProbeschD()
         {
@@ -195,7 +192,7 @@ namespace DataOutput
 
         private double CurrentProbesFunchD(double val)
         {
-            return (((this.g_CurrentRatiochD * val) + this.g_CurrentConstchD));
+            return this.g_CurrentRatiochD * val + this.g_CurrentConstchD;
         }
 
         private void txtBoxCurrentProbesUnitchD_KeyUp(object sender, KeyEventArgs e)
@@ -249,7 +246,7 @@ namespace DataOutput
 
 
 
-        // Start current probe (currentProbesch5) stuff modification for 6 channels - currentProbesch5
+        // CHANNEL 5
 
         private void checkBoxCurrentProbesch5_CheckedChanged(object sender, EventArgs e)
         {
@@ -405,7 +402,7 @@ namespace DataOutput
 
         private double CurrentProbesFunch5(double val)
         {
-            return (((this.g_CurrentRatioch5 * val) + this.g_CurrentConstch5));
+            return this.g_CurrentRatioch5 * val + this.g_CurrentConstch5;
         }
 
         private void txtBoxCurrentProbesUnitch5_KeyUp(object sender, KeyEventArgs e)
@@ -458,7 +455,7 @@ namespace DataOutput
 
 
 
-        // Start current probe (currentProbesch6) stuff modification for 6 channels - currentProbesch6
+        // CHANNEL 6
 
         private void checkBoxCurrentProbesch6_CheckedChanged(object sender, EventArgs e)
         {
@@ -650,7 +647,7 @@ namespace DataOutput
 
         private double CurrentProbesFunch6(double val)
         {
-            return (((this.g_CurrentRatioch6 * val) + this.g_CurrentConstch6));
+            return this.g_CurrentRatioch6 * val + this.g_CurrentConstch6;
         }
 
         private void txtBoxCurrentProbesUnitch6_KeyUp(object sender, KeyEventArgs e)
@@ -704,7 +701,7 @@ namespace DataOutput
 
 
 
-        // Start current probe (currentProbesch7) stuff modification for 6 channels - currentProbesch7
+        // CHANNEL 7
 
         private void checkBoxCurrentProbesch7_CheckedChanged(object sender, EventArgs e)
         {
