@@ -484,7 +484,7 @@ namespace DataOutput
                     default:
                         g_CurrentRatiochB = 1.0;
                         g_CurrentConstchB = 0.0;
-                        int itemInd = index - m_ProbesFilesInfo.startItemNum;
+                        int itemInd = index - m_ProbesFilesInfo.startItemNum_B;
                         if (itemInd >= 0)
                         {
                             int ret = loadXmlProbe(itemInd);
@@ -511,7 +511,7 @@ namespace DataOutput
                 {
                     strUnitch = "V";
                 }
-                int itemIndex = index - m_ProbesFilesInfo.startItemNum;
+                int itemIndex = index - m_ProbesFilesInfo.startItemNum_B;
                 if(itemIndex >= 0)
                 {
                     strUnitch = m_ProbesFilesInfo.Unit;

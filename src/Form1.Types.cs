@@ -7,7 +7,7 @@ namespace DataOutput
     {
         public struct ProbesInfo
         {
-            public int startItemNum;
+            public int startItemNum_B;
             public int startItemNum_A;
             public int ProbeFileCnt;
             public FileInfo[] probeFile;

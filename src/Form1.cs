@@ -263,7 +263,7 @@ namespace DataOutput
             this.butOutput.Text = DstingsRes.StringMyIQueueMomoryExport;
             this.m_ProbesFilesInfo.ProbeFileCnt = 0;
             this.m_ProbesFilesInfo.probeFile = new FileInfo[50];
-            this.m_ProbesFilesInfo.startItemNum = 100000;
+            this.m_ProbesFilesInfo.startItemNum_B = 100000;
             this.m_ProbesFilesInfo.startItemNum_A = 100000;
             this.m_ProbesFilesInfo.startItemNum_C = 100000;
             this.m_ProbesFilesInfo.startItemNum_D = 100000;
@@ -275,7 +275,7 @@ namespace DataOutput
             {
                 if (this.m_ProbesFilesInfo.ProbeFileCnt != 0)
                 {
-                    this.m_ProbesFilesInfo.startItemNum = this.cobBoxCurrentProbeschB.Items.Count;
+                    this.m_ProbesFilesInfo.startItemNum_B = this.cobBoxCurrentProbeschB.Items.Count;
                     for (int i = 0; i < this.m_ProbesFilesInfo.ProbeFileCnt; i++)
                     {
                         this.cobBoxCurrentProbeschB.Items.Add(this.m_ProbesFilesInfo.probeFile[i].Name);
