@@ -134,9 +134,7 @@ namespace DataOutput
             if (OUTPUT_FILE_TYPE_PCCACHE == byOutputType)
             {
                 {
-                    System.DateTime currentTime = new System.DateTime();
-                    currentTime = System.DateTime.Now;
-                    string strCurTime = currentTime.ToString("yyMMddHHmmss");
+                    string strCurTime = System.DateTime.Now.ToString("yyMMddHHmmss");
                     _strFilePCCache = String.Format("{0}{3}{1}{2}_OutputPCCacheData", Application.StartupPath, "", strCurTime, Path.DirectorySeparatorChar);
                     if (!Directory.Exists(_strFilePCCache))
                     {
