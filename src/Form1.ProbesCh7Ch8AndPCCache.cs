@@ -189,7 +189,7 @@ namespace DataOutput
             Double.TryParse(txtBoxCurrentProbesMaxAch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out A1);
             Double.TryParse(txtBoxCurrentProbesMaxVch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out V1);
             g_CurrentRatioch7 = (A1 - A0) / (V1 - V0);
-            if (Double.IsNaN(g_CurrentRatioch7))
+            if (Double.IsNaN(g_CurrentRatioch7) || Double.IsInfinity(g_CurrentRatioch7))
             {
                 g_CurrentRatioch7 = 1;
             }
@@ -207,7 +207,7 @@ namespace DataOutput
             Double.TryParse(txtBoxCurrentProbesMaxAch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out A1);
             Double.TryParse(txtBoxCurrentProbesMaxVch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out V1);
             g_CurrentRatioch7 = (A1 - A0) / (V1 - V0);
-            if (Double.IsNaN(g_CurrentRatioch7))
+            if (Double.IsNaN(g_CurrentRatioch7) || Double.IsInfinity(g_CurrentRatioch7))
             {
                 g_CurrentRatioch7 = 1;
             }
@@ -436,7 +436,7 @@ namespace DataOutput
             Double.TryParse(txtBoxCurrentProbesMaxAch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out A1);
             Double.TryParse(txtBoxCurrentProbesMaxVch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out V1);
             g_CurrentRatioch8 = (A1 - A0) / (V1 - V0);
-            if (Double.IsNaN(g_CurrentRatioch8))
+            if (Double.IsNaN(g_CurrentRatioch8) || Double.IsInfinity(g_CurrentRatioch8))
             {
                 g_CurrentRatioch8 = 1;
             }
@@ -454,7 +454,7 @@ namespace DataOutput
             Double.TryParse(txtBoxCurrentProbesMaxAch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out A1);
             Double.TryParse(txtBoxCurrentProbesMaxVch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out V1);
             g_CurrentRatioch8 = (A1 - A0) / (V1 - V0);
-            if (Double.IsNaN(g_CurrentRatioch8))
+            if (Double.IsNaN(g_CurrentRatioch8) || Double.IsInfinity(g_CurrentRatioch8))
             {
                 g_CurrentRatioch8 = 1;
             }

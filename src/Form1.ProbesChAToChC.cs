@@ -302,7 +302,7 @@ namespace DataOutput
             double.TryParse(this.txtBoxCurrentProbesMaxAchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
             double.TryParse(this.txtBoxCurrentProbesMaxVchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
             this.g_CurrentRatiochA = (maxAch - minAch) / (maxVch - minVch);
-            if (double.IsNaN(this.g_CurrentRatiochA))
+            if (double.IsNaN(this.g_CurrentRatiochA) || double.IsInfinity(this.g_CurrentRatiochA))
             {
                 this.g_CurrentRatiochA = 1.0;
             }
@@ -320,7 +320,7 @@ namespace DataOutput
             double.TryParse(this.txtBoxCurrentProbesMaxAchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
             double.TryParse(this.txtBoxCurrentProbesMaxVchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
             this.g_CurrentRatiochA = (maxAch - minAch) / (maxVch - minVch);
-            if (double.IsNaN(this.g_CurrentRatiochA))
+            if (double.IsNaN(this.g_CurrentRatiochA) || double.IsInfinity(this.g_CurrentRatiochA))
             {
                 this.g_CurrentRatiochA = 1.0;
             }
@@ -561,7 +561,7 @@ namespace DataOutput
             double.TryParse(this.txtBoxCurrentProbesMaxAchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
             double.TryParse(this.txtBoxCurrentProbesMaxVchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
             this.g_CurrentRatiochB = (maxAch - minAch) / (maxVch - minVch);
-            if (double.IsNaN(this.g_CurrentRatiochB))
+            if (double.IsNaN(this.g_CurrentRatiochB) || double.IsInfinity(this.g_CurrentRatiochB))
             {
                 this.g_CurrentRatiochB = 1.0;
             }
@@ -579,7 +579,7 @@ namespace DataOutput
             double.TryParse(this.txtBoxCurrentProbesMaxAchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
             double.TryParse(this.txtBoxCurrentProbesMaxVchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
             this.g_CurrentRatiochB = (maxAch - minAch) / (maxVch - minVch);
-            if (double.IsNaN(this.g_CurrentRatiochB))
+            if (double.IsNaN(this.g_CurrentRatiochB) || double.IsInfinity(this.g_CurrentRatiochB))
             {
                 this.g_CurrentRatiochB = 1.0;
             }
@@ -779,7 +779,7 @@ namespace DataOutput
             double.TryParse(this.txtBoxCurrentProbesMaxAchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
             double.TryParse(this.txtBoxCurrentProbesMaxVchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
             this.g_CurrentRatiochC = (maxAch - minAch) / (maxVch - minVch);
-            if (double.IsNaN(this.g_CurrentRatiochC))
+            if (double.IsNaN(this.g_CurrentRatiochC) || double.IsInfinity(this.g_CurrentRatiochC))
             {
                 this.g_CurrentRatiochC = 1.0;
             }
@@ -797,7 +797,7 @@ namespace DataOutput
             double.TryParse(this.txtBoxCurrentProbesMaxAchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxAch);
             double.TryParse(this.txtBoxCurrentProbesMaxVchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxVch);
             this.g_CurrentRatiochC = (maxAch - minAch) / (maxVch - minVch);
-            if (double.IsNaN(this.g_CurrentRatiochC))
+            if (double.IsNaN(this.g_CurrentRatiochC) || double.IsInfinity(this.g_CurrentRatiochC))
             {
                 this.g_CurrentRatiochC = 1.0;
             }

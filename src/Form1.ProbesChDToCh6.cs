@@ -218,7 +218,7 @@ namespace DataOutput
 
             this.g_CurrentRatiochD = (maxAch - minAch) / (maxVch - minVch);
 
-            if (double.IsNaN(g_CurrentRatiochD))
+            if (double.IsNaN(g_CurrentRatiochD) || double.IsInfinity(g_CurrentRatiochD))
             { g_CurrentRatiochD = 1; }
             this.g_CurrentConstchD = minAch - (g_CurrentRatiochD * minVch);
 
@@ -238,7 +238,7 @@ namespace DataOutput
 
             this.g_CurrentRatiochD = (maxAch - minAch) / (maxVch - minVch);
 
-            if (double.IsNaN(g_CurrentRatiochD))
+            if (double.IsNaN(g_CurrentRatiochD) || double.IsInfinity(g_CurrentRatiochD))
             { g_CurrentRatiochD = 1; }
             this.g_CurrentConstchD = minAch - (g_CurrentRatiochD * minVch);
 
@@ -428,7 +428,7 @@ namespace DataOutput
 
             this.g_CurrentRatioch5 = (maxAch - minAch) / (maxVch - minVch);
 
-            if (double.IsNaN(g_CurrentRatioch5))
+            if (double.IsNaN(g_CurrentRatioch5) || double.IsInfinity(g_CurrentRatioch5))
             { g_CurrentRatioch5 = 1; }
             this.g_CurrentConstch5 = minAch - (g_CurrentRatioch5 * minVch);
 
@@ -448,7 +448,7 @@ namespace DataOutput
 
             this.g_CurrentRatioch5 = (maxAch - minAch) / (maxVch - minVch);
 
-            if (double.IsNaN(g_CurrentRatioch5))
+            if (double.IsNaN(g_CurrentRatioch5) || double.IsInfinity(g_CurrentRatioch5))
             { g_CurrentRatioch5 = 1; }
             this.g_CurrentConstch5 = minAch - (g_CurrentRatioch5 * minVch);
         }
@@ -673,7 +673,7 @@ namespace DataOutput
 
             this.g_CurrentRatioch6 = (maxAch - minAch) / (maxVch - minVch);
 
-            if (double.IsNaN(g_CurrentRatioch6))
+            if (double.IsNaN(g_CurrentRatioch6) || double.IsInfinity(g_CurrentRatioch6))
             { g_CurrentRatioch6 = 1; }
             this.g_CurrentConstch6 = minAch - (g_CurrentRatioch6 * minVch);
 
@@ -693,7 +693,7 @@ namespace DataOutput
 
             this.g_CurrentRatioch6 = (maxAch - minAch) / (maxVch - minVch);
 
-            if (double.IsNaN(g_CurrentRatioch6))
+            if (double.IsNaN(g_CurrentRatioch6) || double.IsInfinity(g_CurrentRatioch6))
             { g_CurrentRatioch6 = 1; }
             this.g_CurrentConstch6 = minAch - (g_CurrentRatioch6 * minVch);
         }

@@ -31,18 +31,20 @@ namespace DataOutput.Tests
             Assert.Equal("V", program.Get<TextBox>("txtBoxCurrentProbesUnitchB").Text);
         }
 
-        [Fact]
-        public void EmptyMinAndMaxBoxesLeaveTheValuesUnchanged()
+        [Theory]
+        [InlineData("", "", "", "")]
+        [InlineData("1", "1", "3", "1")]
+        public void EmptyMinAndMaxBoxesOrEqualVoltsLeaveTheValuesUnchanged(string minA, string minV, string maxA, string maxV)
         {
             program.Start();
 
             foreach (string channel in Channels)
             {
                 program.Get<CheckBox>("checkBoxCurrentProbes" + channel).Checked = true;
-                foreach (string box in new[] { "MinA", "MinV", "MaxA", "MaxV" })
-                {
-                    program.Get<TextBox>("txtBoxCurrentProbes" + box + channel).Text = "";
-                }
+                program.Get<TextBox>("txtBoxCurrentProbesMinA" + channel).Text = minA;
+                program.Get<TextBox>("txtBoxCurrentProbesMinV" + channel).Text = minV;
+                program.Get<TextBox>("txtBoxCurrentProbesMaxA" + channel).Text = maxA;
+                program.Get<TextBox>("txtBoxCurrentProbesMaxV" + channel).Text = maxV;
                 program.Click("butCurrentProbes" + channel + "OK_Click");
                 Assert.Equal(2.0, program.Call("CurrentProbesFun" + channel, 2.0));
             }
