@@ -15,6 +15,7 @@ namespace DataOutput
             //XML
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
+            m_ProbesFilesInfo.Unit = "V";
             try
             {
                 xmlDoc.Load(m_ProbesFilesInfo.probeFile[index].FullName); //XML

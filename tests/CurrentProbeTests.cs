@@ -86,6 +86,29 @@ namespace DataOutput.Tests
             Assert.Equal(0, program.Call("loadXmlProbe", 0));
         }
 
+        [Fact]
+        public void AProbeFileThatIsNotXmlIsAnErrorAndLeavesTheChannelInVolts()
+        {
+            program.WriteFile("Probes/clamp.xml", "<Probe><Unit>mA</Unit><ParameterV_0>-1</ParameterV_0><ParameterU_0>-10</ParameterU_0>"
+                + "<ParameterV_1>1</ParameterV_1><ParameterU_1>10</ParameterU_1></Probe>");
+            program.WriteFile("Probes/broken.xml", "mA");
+            program.Start();
+            foreach (string channel in new[] { "chA", "chB" })
+            {
+                program.Get<CheckBox>("checkBoxCurrentProbes" + channel).Checked = true;
+            }
+            ComboBox chA = program.Get<ComboBox>("cobBoxCurrentProbeschA");
+            ComboBox chB = program.Get<ComboBox>("cobBoxCurrentProbeschB");
+            chA.SelectedIndex = chA.Items.IndexOf("clamp.xml");
+            chB.SelectedIndex = chB.Items.IndexOf("broken.xml");
+
+            Assert.Equal("MessageBoxForm ", program.Message());
+            Assert.Equal("mA", program.Get<TextBox>("txtBoxCurrentProbesUnitchA").Text);
+            Assert.Equal("V", program.Get<TextBox>("txtBoxCurrentProbesUnitchB").Text);
+            Assert.Equal("V", program.Get<Label>("labCurrentProbesMinAUnitchB").Text);
+            Assert.Equal(2.0, program.Call("CurrentProbesFunchB", 2.0));
+        }
+
         private bool Refused(string handler, TextBox box, string text, char key)
         {
             box.Text = text;

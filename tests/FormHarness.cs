@@ -96,6 +96,21 @@ namespace DataOutput.Tests
             return AllFiles().Except(before).ToArray();
         }
 
+        // Waits for the next message box the program shows, which Watch closes, and returns its window's name and title.
+        public string Message()
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (unexpected.Count == 0 && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.NotEmpty(unexpected);
+            string message = unexpected[0];
+            unexpected.RemoveAt(0);
+            return message;
+        }
+
         private string[] AllFiles()
         {
             return Directory.GetFiles(Folder, "*", SearchOption.AllDirectories);
