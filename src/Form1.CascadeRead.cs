@@ -231,7 +231,7 @@ namespace DataOutput
         {
             if (g_OSCCascade)//级联使能
             {
-                _file = new FileStream(strName, FileMode.Open, FileAccess.ReadWrite);
+                _file = new FileStream(strName, FileMode.Open, FileAccess.Read);
                 _br = new BinaryReader(_file);
 
                 if (g_2ndOSC_On)//第2开关开
@@ -258,7 +258,7 @@ namespace DataOutput
         {
             if (g_OSCCascade)//级联使能
             {
-                _file = new FileStream(strName, FileMode.Open, FileAccess.ReadWrite);
+                _file = new FileStream(strName, FileMode.Open, FileAccess.Read);
                 _br = new BinaryReader(_file);
 
                 if (g_3rdOSC_On)//第3开关开
@@ -285,7 +285,7 @@ namespace DataOutput
         {
             if (g_OSCCascade)//级联使能
             {
-                _file = new FileStream(strName, FileMode.Open, FileAccess.ReadWrite);
+                _file = new FileStream(strName, FileMode.Open, FileAccess.Read);
                 _br = new BinaryReader(_file);
 
                 if (g_4thOSC_On)//第4开关开

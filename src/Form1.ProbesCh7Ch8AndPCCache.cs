@@ -513,7 +513,7 @@ namespace DataOutput
             // read file
             try
             {
-                FileStream fileStream = new FileStream(ofd.FileName, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite);
+                FileStream fileStream = new FileStream(ofd.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 System.IO.BinaryReader reader = new System.IO.BinaryReader(fileStream);
                 MyIQueueMomoryVbias tmpIQueueMomoryVbias = new MyIQueueMomoryVbias();
                 MyIQueueMomoryParamFrameInfo tmpIQueueMomoryFrameInfo = new MyIQueueMomoryParamFrameInfo();
@@ -636,7 +636,7 @@ namespace DataOutput
                 fileStream.Close();
                 fileStream.Dispose();
 
-                fileStream = new FileStream(pcCacheData, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite);
+                fileStream = new FileStream(pcCacheData, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 reader = new System.IO.BinaryReader(fileStream);
                 List<List<byte>> allWfsData = new List<List<byte>>();
                 for (int j = 0; j < nCh1Num; j++)

@@ -84,6 +84,22 @@ namespace DataOutput.Tests
         }
 
         [Fact]
+        public void ACacheOpenForReadingElsewhereIsLoaded()
+        {
+            string cache = Path.Combine(program.Folder, "scope._PCCache");
+            PCCache.Write(cache, 1, 1, CacheScope.Volts(1.0, 1, 2), CacheScope.Volts(2.0, 1, 2));
+            program.Start();
+            using (File.OpenRead(cache))
+            using (File.OpenRead(cache + "_"))
+            using (File.OpenRead(cache + "_2"))
+            {
+                program.Browse(cache);
+            }
+
+            Assert.Equal("1.000V 2.000V 2.000V 4.000V", ExportLines()[2]);
+        }
+
+        [Fact]
         public void TheCsvChoiceWritesACsvFileWithCommasAndTheTxtChoiceATxtFileWithSpaces()
         {
             Load(1, CacheScope.Volts(1.0, 1, 2));
