@@ -227,7 +227,7 @@ namespace DataOutput
             _MomoryInfo.currentFreq = _br.ReadDouble();
             _MomoryInfo.pBufferIndex = _br.ReadUInt32();
         }
-        private void ReadIQueueMomoryData_2nd(string strName, FileStream _file, BinaryReader _br, int _IQueueMomoryCnt, uint dataShot, List<List<byte>> _IQueueScreen)
+        private void ReadIQueueMomoryData_2nd(string strName, ref FileStream _file, ref BinaryReader _br, int _IQueueMomoryCnt, uint dataShot, List<List<byte>> _IQueueScreen)
         {
             if (g_OSCCascade)//级联使能
             {
@@ -254,7 +254,7 @@ namespace DataOutput
                 _file.Dispose();
             }
         }
-        private void ReadIQueueMomoryData_3rd(string strName, FileStream _file, BinaryReader _br, int _IQueueMomoryCnt, uint dataShot, List<List<byte>> _IQueueScreen)
+        private void ReadIQueueMomoryData_3rd(string strName, ref FileStream _file, ref BinaryReader _br, int _IQueueMomoryCnt, uint dataShot, List<List<byte>> _IQueueScreen)
         {
             if (g_OSCCascade)//级联使能
             {
@@ -281,7 +281,7 @@ namespace DataOutput
                 _file.Dispose();
             }
         }
-        private void ReadIQueueMomoryData_4th(string strName, FileStream _file, BinaryReader _br, int _IQueueMomoryCnt, uint dataShot, List<List<byte>> _IQueueScreen)
+        private void ReadIQueueMomoryData_4th(string strName, ref FileStream _file, ref BinaryReader _br, int _IQueueMomoryCnt, uint dataShot, List<List<byte>> _IQueueScreen)
         {
             if (g_OSCCascade)//级联使能
             {

@@ -511,9 +511,10 @@ namespace DataOutput
             }
 
             // read file
+            FileStream fileStream = null;
             try
             {
-                FileStream fileStream = new FileStream(ofd.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                fileStream = new FileStream(ofd.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 System.IO.BinaryReader reader = new System.IO.BinaryReader(fileStream);
                 MyIQueueMomoryVbias tmpIQueueMomoryVbias = new MyIQueueMomoryVbias();
                 MyIQueueMomoryParamFrameInfo tmpIQueueMomoryFrameInfo = new MyIQueueMomoryParamFrameInfo();
@@ -594,11 +595,13 @@ namespace DataOutput
 
                 if (nCh1Num <= 0)
                 {
+                    reader.Close();
                     SetEnabled(true);
                     return;
                 }
                 if (nImageCnt <= 0)
                 {
+                    reader.Close();
                     SetEnabled(true);
                     return;
                 }
@@ -663,9 +666,9 @@ namespace DataOutput
                     string pcCachePath2 = String.Format("{0}_2", ofd.FileName);
                     string pcCachePath3 = String.Format("{0}_3", ofd.FileName);
                     string pcCachePath4 = String.Format("{0}_4", ofd.FileName);
-                    ReadIQueueMomoryData_2nd(pcCachePath2, fileStream, reader, nCh1Num, tmpIQueueMomoryFrameInfo.dataShot, allWfsData_2nd);
-                    ReadIQueueMomoryData_3rd(pcCachePath3, fileStream, reader, nCh1Num, tmpIQueueMomoryFrameInfo.dataShot, allWfsData_3rd);
-                    ReadIQueueMomoryData_4th(pcCachePath4, fileStream, reader, nCh1Num, tmpIQueueMomoryFrameInfo.dataShot, allWfsData_4th);
+                    ReadIQueueMomoryData_2nd(pcCachePath2, ref fileStream, ref reader, nCh1Num, tmpIQueueMomoryFrameInfo.dataShot, allWfsData_2nd);
+                    ReadIQueueMomoryData_3rd(pcCachePath3, ref fileStream, ref reader, nCh1Num, tmpIQueueMomoryFrameInfo.dataShot, allWfsData_3rd);
+                    ReadIQueueMomoryData_4th(pcCachePath4, ref fileStream, ref reader, nCh1Num, tmpIQueueMomoryFrameInfo.dataShot, allWfsData_4th);
                 }
 
                 switch (byOscModel)
@@ -786,6 +789,10 @@ namespace DataOutput
             }
             catch (Exception ex)
             {
+                if (fileStream != null)
+                {
+                    fileStream.Close();
+                }
                 SetEnabled(true);
                 Mbox(ex.ToString(), "PCCache");
                 return;

@@ -99,6 +99,29 @@ namespace DataOutput.Tests
             Assert.Equal("1.000V 2.000V 2.000V 4.000V", ExportLines()[2]);
         }
 
+        // No frames, the info file cut short in its calibration, or the second scope's data cut short.
+        [Theory]
+        [InlineData(0, "", 0, null)]
+        [InlineData(1, "", 100, "MessageBoxForm PCCache")]
+        [InlineData(1, "_2", 1, "MessageBoxForm PCCache")]
+        public void ACacheThatCannotBeLoadedIsNotKeptOpen(int frames, string file, int length, string message)
+        {
+            string cache = Path.Combine(program.Folder, "scope._PCCache");
+            PCCache.Write(cache, 1, frames, CacheScope.Volts(1.0, 1, 2), CacheScope.Volts(2.0, 1, 2));
+            if (length > 0)
+            {
+                File.WriteAllBytes(cache + file, File.ReadAllBytes(cache + file).Take(length).ToArray());
+            }
+            program.Start();
+            program.Browse(cache);
+            if (message != null)
+            {
+                Assert.Equal(message, program.Message());
+            }
+
+            File.Open(cache + file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+        }
+
         [Fact]
         public void TheCsvChoiceWritesACsvFileWithCommasAndTheTxtChoiceATxtFileWithSpaces()
         {

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 
@@ -33,7 +34,7 @@ namespace DataOutput.Tests
         // The info file, its data file info_ and, for a cascade, info_2 to info_4; the samples are cut into frames of equal length.
         public static void Write(string info, int model, int frames, params CacheScope[] scopes)
         {
-            int dataShot = scopes[0].Samples.Length / frames;
+            int dataShot = scopes[0].Samples.Length / Math.Max(frames, 1);
             using (BinaryWriter writer = new BinaryWriter(File.Create(info)))
             {
                 WriteConfig(writer, model, scopes[0], dataShot);
