@@ -518,6 +518,7 @@ namespace DataOutput
             long _1percent = g_IQueueMomory.Count * g_IQueueMomory[0].Count / 2 / 100;
             int _1percent_cnt = 0;
             int NJumpOver = 0;
+            FileStream fs = null;
 
             try
             {
@@ -530,7 +531,6 @@ namespace DataOutput
                 double valTemp;
 
                 valTemp = 0.0;
-                FileStream fs = null;
                 StreamWriter wr = null;
 
                 {
@@ -671,6 +671,8 @@ namespace DataOutput
             catch (Exception ex)
             {
                 Mbox(ex.Message, "");
+                try { fs.Close(); }
+                catch (Exception ex1) { ex1.GetHashCode(); }
                 try { Directory.Delete(_strFilePCCache, true); }
                 catch (Exception ex1) { ex1.GetHashCode(); }
             }
